@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+
+namespace TORVOTOR
+{
+    public partial class frmAdmin_ayarlar : Form
+    {
+        public frmAdmin_ayarlar()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each handler opens its dialog modally; ShowDialog returns only after that dialog closes,
+        /// so this screen stays blocked until then.
+        /// </summary>
+        private void pbBildirimAyarlari_Click(object sender, EventArgs e)
+        {
+            frmBildirim frm = new frmBildirim();
+            frm.ShowDialog();
+        }
+
+        private void pbFirmaBilgileri_Click(object sender, EventArgs e)
+        {
+            frmMusteri_bilgileri frm = new frmMusteri_bilgileri(true);
+            frm.ShowDialog();
+        }
+
+        private void pbKullaniciBilgileri_Click(object sender, EventArgs e)
+        {
+            frmKullaniciBilgileri frm = new frmKullaniciBilgileri();
+           
+
+            frm.ShowDialog();
+        }
+
+        private void pbTaxRateSettings_Click(object sender, EventArgs e)
+        {
+            frmKriter frm = new frmKriter("4");
+            frm.ShowDialog();
+        }
+    }
+}

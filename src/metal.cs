@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+
+namespace TORVOTOR
+{
+    /// <summary>
+    /// The constructor downloads at once, so creating an instance needs network access. WebClient
+    /// throws WebException when the request fails.
+    /// </summary>
+    public class Metal
+    {
+        // Yahoo Finance Dan veri cekmek icin yazilmistir
+        public DataTable dt;
+        string[] birimler = { "HGQ13.CMX", "ZGZ13.CBT", "GCQ13.CMX",
+                                "PAU13.NYM","PLU13.NYM", "ZIU13.CBT", "SIQ13.CMX" };
+
+        /// <summary>
+        /// This array runs parallel to birimler by index, so both must keep the same length and
+        /// order.
+        /// </summary>
+        string[] names = { "Copper",              "Gold 100 oz.",    
+                                "Gold",              "Palladium",
+                                "Platinum",         "Silver 5000 oz.",
+                                "Silver" };
+
+        public string link = "";
+        public string parametre = "";
+
+        public Metal()
+        {
+            // Order matters: LinkOlustur reads parametre, and TabloDoldur reads link.
+            ParametreOlustur();
+            LinkOlustur();
+            TabloDoldur();
+
+        }
+        public void TabloDoldur()
+        {
+            dt = new DataTable();
+            DataColumn dc = new DataColumn("Name");
+            dt.Columns.Add(dc);
+            dc = new DataColumn("Open");
+            dt.Columns.Add(dc);
+            dc = new DataColumn("Ask");
+            dt.Columns.Add(dc);
+            dc = new DataColumn("Bid");
+            dt.Columns.Add(dc);
+
+            string name;
+            string quotes;
+            string ask;
+            string bid = null;
+            using (System.Net.WebClient wc = new System.Net.WebClient())
+            {
+                // After this line link holds the response text, not the address, so a second call
+                // would request that text as a URL.
+                link = wc.DownloadString(link);
+            }
+
+            for (int sayac = 0; sayac < birimler.GetLength(0); sayac++)
+            {
+                if (link.IndexOf(birimler[sayac]) > 0)
+                {
+                    name = names[sayac];
+                    // This reads the three comma-separated fields after the symbol. For
+                    // "SIQ13.CMX",22.5,22.6,22.4,"Silver" the commas sit at 11, 16, 21 and 26,
+                    // giving open 22.5, ask 22.6 and bid 22.4. A missing trailing comma makes
+                    // Substring throw.
+                    int indeks1 = link.IndexOf(',', link.IndexOf(birimler[sayac]));
+                    int indeks2 = link.IndexOf(',', indeks1 + 1);
+                    quotes = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+                    indeks1 = link.IndexOf(',', indeks2);
+                    indeks2 = link.IndexOf(',', indeks1 + 1);
+                    ask = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+
+                    indeks1 = link.IndexOf(',', indeks2);
+                    indeks2 = link.IndexOf(',', indeks1 + 1);
+                    bid = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+
+                    DataRow dr = dt.NewRow();
+                    dr[0] = name;
+                    dr[1] = quotes;
+                    dr[2] = ask;
+                    dr[3] = bid;
+                    dt.Rows.Add(dr);
+                }
+            }
+        }
+        public void ParametreOlustur()
+        {
+            for (int i = 0; i < birimler.Length; i++)
+            {
+                parametre += "+" + birimler[i];
+            }
+            // Drops the leading '+', giving "HGQ13.CMX+ZGZ13.CBT+...".
+            parametre = parametre.Substring(1);
+        }
+        public void LinkOlustur()
+        {
+            link = "http://finance.yahoo.com/d/quotes.csv?s=";
+            link += parametre;
+            link += "&e=.csv&f=soabn";
+        }
+    }
+}
