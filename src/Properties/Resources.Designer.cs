@@ -570,6 +570,16 @@ namespace TORVOTOR.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap lorrovo {
+            get {
+                object obj = ResourceManager.GetObject("lorrovo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap modul_ayarları {
             get {
                 object obj = ResourceManager.GetObject("modul_ayarları", resourceCulture);
