@@ -57,11 +57,11 @@ namespace TORVOTOR
             DataRow dr;
             if (IzinId == null)
             {
-                dr = Class.Personel.PersoneliIdIleGetir(Id);
+                dr = Personel.PersoneliIdIleGetir(Id);
             }
             else
             {
-                dr = Class.Personel.IzinBilgileriIdIle(Id);
+                dr = Personel.IzinBilgileriIdIle(Id);
                 dtpBaslangicTarihi.Value = Convert.ToDateTime(dr["BaslangicTarihi"]);
                 dtpBitisTarihi.Value = Convert.ToDateTime(dr["BitisTarihi"]);
                 cmbIzinSecimi.SelectedValue = dr["KriterId"].ToString();
@@ -85,7 +85,7 @@ namespace TORVOTOR
             // check both rely on it.
             personeller.Add(new Item { Id = "0", Deger = "Select..." });
 
-            DataTable dt = Class.Personel.TumPersonelAdSoyad();
+            DataTable dt = Personel.TumPersonelAdSoyad();
             foreach (DataRow dr in dt.Rows) personeller.Add(new Item { Id = dr["Id"].ToString(), Deger = dr["Ad"].ToString() + " " + dr["Soyad"].ToString() });
             cmbPersoneller.DisplayMember = "Deger";
             cmbPersoneller.ValueMember = "Id";
@@ -98,7 +98,7 @@ namespace TORVOTOR
 
             izinler.Add(new Item { Id = "0", Deger = "Select..." });
 
-            DataTable dt = Class.Personel.IzinKriterleri();
+            DataTable dt = Personel.IzinKriterleri();
 
             foreach (DataRow dr in dt.Rows) izinler.Add(new Item { Id = dr["Id"].ToString(), Deger = dr["Kriter"].ToString() });
 
@@ -168,7 +168,7 @@ namespace TORVOTOR
                 if (cbUcretliMi.Checked) ucretliMi = "1";
                 if (IzinId == null)
                 {
-                    bool sonuc = Class.Personel.IzinBilgileriEkle(cmbPersoneller.SelectedValue.ToString(), cmbIzinSecimi.SelectedValue.ToString(), dtpBaslangicTarihi.Value, dtpBitisTarihi.Value, ucretliMi);
+                    bool sonuc = Personel.IzinBilgileriEkle(cmbPersoneller.SelectedValue.ToString(), cmbIzinSecimi.SelectedValue.ToString(), dtpBaslangicTarihi.Value, dtpBitisTarihi.Value, ucretliMi);
                     // On failure the form stays open with its entries, so the save can be retried.
                     if (sonuc)
                     {
@@ -180,7 +180,7 @@ namespace TORVOTOR
                 }
                 else
                 {
-                    bool sonuc = Class.Personel.IzinBilgileriGuncelle(IzinId, cmbIzinSecimi.SelectedValue.ToString(), dtpBaslangicTarihi.Value, dtpBitisTarihi.Value, ucretliMi);
+                    bool sonuc = Personel.IzinBilgileriGuncelle(IzinId, cmbIzinSecimi.SelectedValue.ToString(), dtpBaslangicTarihi.Value, dtpBitisTarihi.Value, ucretliMi);
                     if (sonuc)
                     {
                         MessageBox.Show("Day off informations updated successfully.");
