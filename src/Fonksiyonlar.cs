@@ -62,7 +62,7 @@ namespace TORVOTOR
         /// Re-encodes the image in its own raw format. A format not listed here writes nothing, so
         /// the result is an empty array. On an exception a message is shown and null is returned.
         /// </summary>
-        public byte[] PngConverter(Image img)
+        public byte[] ImageToByte(Image img)
         {
             byte[] bytes = null;
             try

@@ -28,7 +28,7 @@ namespace TORVOTOR
 
         private void pbKullaniciBilgileri_Click(object sender, EventArgs e)
         {
-            frmKullaniciBilgileri frm = new frmKullaniciBilgileri();
+            frmKullanici_bilgileri frm = new frmKullanici_bilgileri();
            
 
             frm.ShowDialog();

@@ -183,6 +183,23 @@ namespace TORVOTOR.Class
                         GuncellenmeTarihi nvarchar(50) default NULL
 					)
                         "
+,@"
+				    create table if not exists Kullanici (
+                        Id integer primary key,
+                        IsimSoyisim nvarchar(50) default NULL,
+                        KullaniciAdi nvarchar(50) default NULL,
+                        Sifre nvarchar(50) default NULL,
+                        RolId integer default NULL,
+                        Telefon nvarchar(50) default NULL,
+                        Fotograf binary default NULL
+					)
+"
+,@"
+				    create table if not exists Roller (
+                        Id integer primary key,
+                        RolAdi nvarchar(50) default NULL
+					)
+"
 };
 
 
@@ -255,6 +272,12 @@ namespace TORVOTOR.Class
         /// than NULL, while Logo and both dates stay NULL.
         /// </summary>
         public string[] TKullaniciFirmaBilgileri = { " INSERT INTO KullaniciFirmaBilgileri (Id, VergiNo, FirmaAdi, Yonetici, Fax, Tel1, Tel2, Email, Adres, Logo, KayitTarihi, GuncellenmeTarihi) VALUES (1, '', '', '', '', '', '', '', '', NULL, NULL, NULL)" };
+
+        /// <summary>
+        /// The roles that frmKullanici_bilgileri offers for a new user.
+        /// </summary>
+        public string[] TRoller = { " INSERT INTO Roller (Id, RolAdi) VALUES (1, 'Admin')",
+                                      " INSERT INTO Roller (Id, RolAdi) VALUES (2, 'User')"};
 
         /// <summary>
         /// Symbols and names match Metal.birimler and Metal.names entry for entry, in the same
@@ -403,6 +426,12 @@ namespace TORVOTOR.Class
                                 for (int i = 0; i < TKullaniciFirmaBilgileri.Length; i++)
                                 {
                                     command.CommandText = TKullaniciFirmaBilgileri[i];
+
+                                    command.ExecuteNonQuery();
+                                }
+                                for (int i = 0; i < TRoller.Length; i++)
+                                {
+                                    command.CommandText = TRoller[i];
 
                                     command.ExecuteNonQuery();
                                 }
