@@ -189,7 +189,7 @@ namespace TORVOTOR
                 // FileMode.Create overwrites any earlier report.pdf on the desktop.
                 PdfWriter writer = PdfWriter.GetInstance(doc, filestream);
                 //// Yazılacak dökümanın font özelliklerini için font nesnesi oluşturuyoruz..
-                BaseFont basefont = BaseFont.CreateFont("C:\\windows\\fonts\\arial.ttf", BaseFont.IDENTITY_H, true);
+                BaseFont basefont = BaseFont.CreateFont(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Fonts), "arial.ttf"), BaseFont.IDENTITY_H, true);
                 Font font = new Font(basefont, 12, iTextSharp.text.Font.NORMAL);
                 doc.Open();
                 PdfPTable table = null;
