@@ -287,7 +287,7 @@ namespace TORVOTOR
         public bool LisansAnahtarKontrolu(string key)
         {
             bool deger = false;
-            SqlConnection connection = new SqlConnection("Server=license-db.example;Database=officeasist;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD");
+            SqlConnection connection = new SqlConnection(Properties.Settings.Default.LisansBaglantisi);
             SqlCommand command = new SqlCommand("UPDATE ProductKey SET IsActive=0,IsSend=1,UpdatedAt=@tarih WHERE ProductKey=@key AND IsActive=1", connection);
             command.Parameters.AddWithValue("@key", key);
             command.Parameters.AddWithValue("@tarih", DateTime.Now);

@@ -12,5 +12,14 @@ namespace TORVOTOR.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server=license-db.example;Database=officeasist;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD")]
+        public string LisansBaglantisi {
+            get {
+                return ((string)(this["LisansBaglantisi"]));
+            }
+        }
     }
 }
