@@ -218,7 +218,7 @@ namespace TORVOTOR
             this.MinimumSize = new System.Drawing.Size(855, 390);
             this.Name = "frmAna_form";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "PH1 Office Assist";
+            this.Text = "Main Page";
             this.pnlSayfa.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbPersonel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbPersonelFinans)).EndInit();
