@@ -117,7 +117,7 @@ namespace TORVOTOR
             // The customer combo is reloaded so a customer added in the dialog can be picked as a
             // filter.
             MusterileriGetir();
-            cmbKriterler.SelectedIndex = cmbKriterler.SelectedIndex = 0;
+            cmbKriterler.SelectedIndex = cmbMusteriler.SelectedIndex = 0;
             dtMusteriFinans.ClearSelection();
         }
 
@@ -128,7 +128,7 @@ namespace TORVOTOR
                 frmMusteri_finans_bilgileri ms = new frmMusteri_finans_bilgileri(dtMusteriFinans.SelectedRows[0].Cells["Id"].Value.ToString());
                 ms.ShowDialog();
                 BilgileriGetir(Musteri.FinansBilgileri());
-                cmbKriterler.SelectedIndex = cmbKriterler.SelectedIndex = 0;
+                cmbKriterler.SelectedIndex = cmbMusteriler.SelectedIndex = 0;
                 dtMusteriFinans.ClearSelection();
             }
             else
@@ -160,7 +160,7 @@ namespace TORVOTOR
                     MessageBox.Show("All selected customer financial informations has been deleted.");
              
                 BilgileriGetir(Musteri.FinansBilgileri());
-                cmbKriterler.SelectedIndex = cmbKriterler.SelectedIndex = 0;
+                cmbKriterler.SelectedIndex = cmbMusteriler.SelectedIndex = 0;
                 dtMusteriFinans.ClearSelection();
             }
         }

@@ -149,6 +149,13 @@ namespace TORVOTOR.Tests
             Assert.Equal(new[] { "Kara AS Invoice" }, Satirlar(grid));
             Alan<ComboBox>(liste, "cmbKriterler").SelectedValue = "0";
             Assert.Equal(new[] { "Kara AS Invoice" }, Satirlar(grid));
+
+            // After a delete the list shows every payment again, and both filters say so.
+            Sec(grid, r => true);
+            new Pencereler().Calistir(() => Tikla(liste, "btnSil"));
+            Assert.Equal(new[] { "Deniz Ltd Advance Payment", "Deniz Ltd Invoice" }, Satirlar(grid));
+            Assert.Equal(0, Alan<ComboBox>(liste, "cmbMusteriler").SelectedIndex);
+            Assert.Equal(0, Alan<ComboBox>(liste, "cmbKriterler").SelectedIndex);
         }
     }
 }
