@@ -61,9 +61,9 @@ namespace TORVOTOR
         /// </summary>
         private void AltinBilgileriniGetir()
         {
-            Metal metal = new Metal();
             try
             {
+                Metal metal = new Metal();
                 dtAltin.DataSource = metal.dt;
                 dtAltin.ClearSelection();
             }

@@ -47,13 +47,17 @@ namespace TORVOTOR
         private void pbDoviz_Click(object sender, EventArgs e)
         {
             frmDoviz frm = new frmDoviz();
-            frm.ShowDialog();
+            // The screen closes itself when the prices cannot be fetched.
+            if (!frm.IsDisposed)
+                frm.ShowDialog();
         }
 
         private void pbAltin_Click(object sender, EventArgs e)
         {
             frmAltin frm = new frmAltin();
-            frm.ShowDialog();
+            // The screen closes itself when the prices cannot be fetched.
+            if (!frm.IsDisposed)
+                frm.ShowDialog();
         }
 
         private void pbAdminAyarlar_Click(object sender, EventArgs e)

@@ -48,11 +48,11 @@ namespace TORVOTOR
         private void DovizBilgileriniGetir()
         {
             string varsDovizSemboller = Ayar.SeciliDovizTuru();
-            Currency doviz = new Currency(varsDovizSemboller);
-            // Any failure while binding closes the form. A WebException is also recorded as a lost
-            // connection.
+            // Any failure while fetching or binding closes the form. A WebException is also
+            // recorded as a lost connection.
             try
             {               
+                Currency doviz = new Currency(varsDovizSemboller);
                 dtDoviz.DataSource = doviz.dt;
                 dtDoviz.ClearSelection();
             }

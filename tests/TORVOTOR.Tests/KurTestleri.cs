@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using TORVOTOR.Class;
 using Xunit;
@@ -56,6 +57,22 @@ namespace TORVOTOR.Tests
             Sec(secilen, r => r.Cells["Name"].Value.ToString() == "USD");
             Tikla(form, "btnCikar");
             Assert.Equal(new[] { "GBP" }, Doviz.SeciliDovizBilgileri().Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+        }
+
+        [Fact]
+        public void ServiseUlasilamazsaEkranlarBaglantiyiSorar()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            try
+            {
+                var ana = Goster(new frmAna_form());
+                var doviz = new Pencereler().Calistir(() => Tikla(ana, "pbDoviz"));
+                Assert.Equal(new[] { "Please check your internet connection to get the currency informations." }, doviz.Mesajlar);
+                var altin = new Pencereler().Calistir(() => Tikla(ana, "pbAltin"));
+                Assert.Equal(new[] { "Please check your internet connection to get the gold informations." }, altin.Mesajlar);
+            }
+            finally { WebRequest.DefaultWebProxy = proxy; }
         }
 
         [Fact]
