@@ -50,7 +50,7 @@ namespace TORVOTOR.Tests
         }
 
         [Fact]
-        public void PersonelListesiAcarGunceller()
+        public void PersonelListedenGuncellenir()
         {
             Personel.PersonelEkle(null, "1", "Ali", "Kaya", "", "", "", "", "");
             var liste = Goster(new frmPersonel());
