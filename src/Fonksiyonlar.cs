@@ -6,6 +6,7 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using iTextSharp.text;
@@ -133,11 +134,8 @@ namespace TORVOTOR
         {
             try
             {
-                // These columns are removed from the grid itself, not only from the export, so
-                // they stay gone from the form afterwards.
-                if (grid.Columns.Contains("Id")) grid.Columns.Remove("Id");
-                if (grid.Columns.Contains("Logo")) grid.Columns.Remove("Logo");
-                if (grid.Columns.Contains("Photo")) grid.Columns.Remove("Photo");
+                // Id, Logo and Photo are left out of the export; the grid itself keeps them.
+                List<DataGridViewColumn> sutunlar = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Name != "Id" && c.Name != "Logo" && c.Name != "Photo").ToList();
                 Microsoft.Office.Interop.Excel.Application uyg = new Microsoft.Office.Interop.Excel.Application();
                 // The workbook is shown to the user and never saved here; saving is left to the
                 // user in Excel.
@@ -146,24 +144,24 @@ namespace TORVOTOR
                 Microsoft.Office.Interop.Excel.Worksheet sheet = book.Sheets[1];
                 int satir = 1, sutun = 1;
 
-                for (int i = 0; i < grid.Columns.Count; i++)
+                for (int i = 0; i < sutunlar.Count; i++)
                 {
                     // Excel cells are 1-based. Headers go to row 1, and grid row j goes to sheet
                     // row j + 2.
                     Microsoft.Office.Interop.Excel.Range range = sheet.Cells[satir, sutun + i];
-                    range.Value2 = grid.Columns[i].HeaderText;
+                    range.Value2 = sutunlar[i].HeaderText;
                 }
                 satir++;
 
                 for (int j = 0; j < grid.Rows.Count; j++)
                 {
-                    for (int i = 0; i < grid.Columns.Count; i++)
+                    for (int i = 0; i < sutunlar.Count; i++)
                     {
                         // A failing cell is skipped so the rest of the list is still exported.
                         try
                         {
                             Microsoft.Office.Interop.Excel.Range range = sheet.Cells[satir + j, sutun + i];
-                            range.Value2 = grid[i, j].Value == null ? "" : grid[i, j].Value;
+                            range.Value2 = grid[sutunlar[i].Index, j].Value == null ? "" : grid[sutunlar[i].Index, j].Value;
                         }
                         catch { }
                     }
@@ -179,9 +177,8 @@ namespace TORVOTOR
         {
             try
             {
-                if (grid.Columns.Contains("Id")) grid.Columns.Remove("Id");
-                if (grid.Columns.Contains("Logo")) grid.Columns.Remove("Logo");
-                if (grid.Columns.Contains("Photo")) grid.Columns.Remove("Photo");
+                // Id, Logo and Photo are left out of the export; the grid itself keeps them.
+                List<DataGridViewColumn> sutunlar = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Name != "Id" && c.Name != "Logo" && c.Name != "Photo").ToList();
                 Document doc = new Document();
                 string masaustu = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
                 //// Dökümanın yazılacağı filestream yi oluşturuyoruz...
@@ -196,19 +193,19 @@ namespace TORVOTOR
 
                 // The table wraps cells into rows by this column count, so each grid row must add
                 // exactly that many cells.
-                table = new PdfPTable(grid.Columns.Count);
+                table = new PdfPTable(sutunlar.Count);
                 table.WidthPercentage = 100;
 
-                for (int i = 0; i < grid.Columns.Count; i++)
+                for (int i = 0; i < sutunlar.Count; i++)
                 {
-                    table.AddCell(new Phrase(grid.Columns[i].HeaderText, font));
+                    table.AddCell(new Phrase(sutunlar[i].HeaderText, font));
                 }
 
                 for (int i = 0; i < grid.Rows.Count; i++)
                 {
-                    for (int j = 0; j < grid.Columns.Count; j++)
+                    for (int j = 0; j < sutunlar.Count; j++)
                     {
-                        table.AddCell(new Phrase(Convert.ToString(grid.Rows[i].Cells[j].Value), font));
+                        table.AddCell(new Phrase(Convert.ToString(grid.Rows[i].Cells[sutunlar[j].Index].Value), font));
                     }
                 }
 

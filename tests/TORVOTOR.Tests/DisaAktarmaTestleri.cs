@@ -51,8 +51,33 @@ namespace TORVOTOR.Tests
             // Narrow cells wrap their text, so the words are compared without white space.
             string metin = string.Concat(pdftotext.StandardOutput.ReadToEnd().Where(c => !char.IsWhiteSpace(c)));
             pdftotext.WaitForExit();
-            foreach (string beklenen in new[] { "IdentityNoNameSurname", "11111111111AliKayaali@firma.com", "22222222222VeliCan" })
+            Assert.StartsWith("IdentityNoNameSurname", metin);
+            foreach (string beklenen in new[] { "11111111111AliKayaali@firma.com", "22222222222VeliCan" })
                 Assert.Contains(beklenen, metin);
+        }
+
+        [Fact]
+        public void AktarmadanSonraListeGuncellenirVeSilinir()
+        {
+            var liste = PersonelListesi();
+            var grid = Alan<DataGridView>(liste, "dtPersoneller");
+            Tikla(liste, "btnExcel");
+            new Pencereler().Calistir(() => Tikla(liste, "btnPDF"));
+
+            Sec(grid, r => r.Cells["Name"].Value.ToString() == "Ali");
+            new Pencereler
+            {
+                Isle = f =>
+                {
+                    Alan<TextBox>(f, "txtSoyad").Text = "Kara";
+                    Tikla(f, "btnKaydet");
+                }
+            }.Calistir(() => Tikla(liste, "btnGuncelle"));
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["Surname"].Value.ToString() == "Kara");
+
+            Sec(grid, r => r.Cells["Name"].Value.ToString() == "Veli");
+            new Pencereler().Calistir(() => Tikla(liste, "btnSil"));
+            Assert.Equal(new[] { "Ali" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value.ToString()));
         }
     }
 }
