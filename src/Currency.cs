@@ -38,30 +38,31 @@ namespace TORVOTOR
 		
 		string val1, val2, val3;
 		string val4 = null;
+		string veri;
 		using (WebClient client = new WebClient())
 		{
 			string s = client.DownloadString(link);
-			link = s;
-			link = link.Replace("\r\n", ";");
+			veri = s;
+			veri = veri.Replace("\r\n", ";");
 		}
 
 		for (int i = 0; i < birimler.Length; i++)
 		{
 			if (b != birimler[i])
 			{
-				if (link.IndexOf(birimler[i]) > 0)
+				if (veri.IndexOf(birimler[i]) > 0)
 				{
 
 					val1 = birimler[i];
-					int gelen = link.IndexOf(',', link.IndexOf(birimler[i]));
-					int ilk = link.IndexOf(',', gelen + 1);
-					val2 = link.Substring(gelen+1, ilk - gelen-1);
-					gelen = link.IndexOf(',', ilk);
-					ilk = link.IndexOf(',', gelen + 1);
-					val3 = link.Substring(gelen+1, ilk - gelen-1);
-					gelen = link.IndexOf(',', ilk);
-					ilk = link.IndexOf(',', gelen + 1);
-					val4 = link.Substring(gelen+1, ilk - gelen-1);
+					int gelen = veri.IndexOf(',', veri.IndexOf(birimler[i]));
+					int ilk = veri.IndexOf(',', gelen + 1);
+					val2 = veri.Substring(gelen+1, ilk - gelen-1);
+					gelen = veri.IndexOf(',', ilk);
+					ilk = veri.IndexOf(',', gelen + 1);
+					val3 = veri.Substring(gelen+1, ilk - gelen-1);
+					gelen = veri.IndexOf(',', ilk);
+					ilk = veri.IndexOf(',', gelen + 1);
+					val4 = veri.Substring(gelen+1, ilk - gelen-1);
 					DataRow dr = dt.NewRow();
 					dr[0] = val1;
 					dr[1] = val2;
@@ -76,6 +77,9 @@ namespace TORVOTOR
 	public void BirimDegistir(string birim)
 	{
 		b = birim;
+		parametre = "";
+		ParametreOlustur();
+		LinkOlustur();
 	}
 
 	public void ParametreOlustur()

@@ -50,32 +50,32 @@ namespace TORVOTOR
             string quotes;
             string ask;
             string bid = null;
+            string veri;
             using (System.Net.WebClient wc = new System.Net.WebClient())
             {
-                // After this line link holds the response text, not the address, so a second call
-                // would request that text as a URL.
-                link = wc.DownloadString(link);
+                // The response goes to its own variable, so link keeps the address for the next call.
+                veri = wc.DownloadString(link);
             }
 
             for (int sayac = 0; sayac < birimler.GetLength(0); sayac++)
             {
-                if (link.IndexOf(birimler[sayac]) > 0)
+                if (veri.IndexOf(birimler[sayac]) > 0)
                 {
                     name = names[sayac];
                     // This reads the three comma-separated fields after the symbol. For
                     // "SIQ13.CMX",22.5,22.6,22.4,"Silver" the commas sit at 11, 16, 21 and 26,
                     // giving open 22.5, ask 22.6 and bid 22.4. A missing trailing comma makes
                     // Substring throw.
-                    int indeks1 = link.IndexOf(',', link.IndexOf(birimler[sayac]));
-                    int indeks2 = link.IndexOf(',', indeks1 + 1);
-                    quotes = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
-                    indeks1 = link.IndexOf(',', indeks2);
-                    indeks2 = link.IndexOf(',', indeks1 + 1);
-                    ask = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+                    int indeks1 = veri.IndexOf(',', veri.IndexOf(birimler[sayac]));
+                    int indeks2 = veri.IndexOf(',', indeks1 + 1);
+                    quotes = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+                    indeks1 = veri.IndexOf(',', indeks2);
+                    indeks2 = veri.IndexOf(',', indeks1 + 1);
+                    ask = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
 
-                    indeks1 = link.IndexOf(',', indeks2);
-                    indeks2 = link.IndexOf(',', indeks1 + 1);
-                    bid = link.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+                    indeks1 = veri.IndexOf(',', indeks2);
+                    indeks2 = veri.IndexOf(',', indeks1 + 1);
+                    bid = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
 
                     DataRow dr = dt.NewRow();
                     dr[0] = name;

@@ -32,6 +32,13 @@ namespace TORVOTOR.Tests
             Assert.Equal(1 / 32.18 * 1.001, Sayi(usd["Max"]), 6);
             DataRow jpy = new Currency("USD").dt.Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "JPY");
             Assert.Equal(151.25, Sayi(jpy["Price"]), 6);
+
+            // The same instance refreshed after its base currency changed.
+            Currency doviz = new Currency("TRY");
+            doviz.BirimDegistir("USD");
+            doviz.TabloDoldur();
+            Assert.Contains(doviz.dt.Rows.Cast<DataRow>(), r => r["Name"].ToString() == "TRY");
+            Assert.Equal(151.25, Sayi(doviz.dt.Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "JPY")["Price"]), 6);
         }
 
         [Fact]
@@ -78,7 +85,9 @@ namespace TORVOTOR.Tests
         [Fact]
         public void MadenFiyatlariGelir()
         {
-            DataTable dt = new Metal().dt;
+            Metal metal = new Metal();
+            metal.TabloDoldur();
+            DataTable dt = metal.dt;
             Assert.Equal(7, dt.Rows.Count);
             DataRow altin = dt.Rows.Cast<DataRow>().Single(r => r["Name"].ToString() == "Gold");
             Assert.Equal(2043.1, Sayi(altin["Open"]), 6);
