@@ -6,8 +6,8 @@ namespace TORVOTOR.Class
 {
     /// <summary>
     /// Creates the SQLite schema and seeds default rows on first start. Constructed with true, it
-    /// checks whether Ayar already holds exactly 36 rows, and runs every script below on one
-    /// connection only when it does not.
+    /// checks whether Ayar already holds rows, and runs every script below on one connection, in
+    /// one transaction, only when it does not.
     /// </summary>
     class DBConstants
     {
@@ -204,12 +204,9 @@ namespace TORVOTOR.Class
 
 
         /// <summary>
-        /// There are exactly 36 statements, with Ids 1 to 36. The constructor treats a count of 36
-        /// Ayar rows as already seeded. A database holding any other number of rows fails that
-        /// check on every start, and the reseed then stops at Id 1 with a primary key violation
-        /// that is rethrown. A database already holding 36 rows never receives rows added here. The
-        /// '-' rows, Ids 8 to 28, count towards the 36 and keep the named settings after them at
-        /// Ids 29 to 36.
+        /// There are exactly 36 statements, with Ids 1 to 36. The constructor treats any Ayar rows
+        /// as already seeded, so a database that holds rows never receives rows added here. The '-'
+        /// rows, Ids 8 to 28, keep the named settings after them at Ids 29 to 36.
         /// </summary>
         public string[] TAyar ={" INSERT INTO Ayar (Id, AyarAdi, Deger, Aciklama) VALUES (1, 'KAdi', 'test', 'Admin Kullanıcı Adı')", 
                                       " INSERT INTO Ayar (Id, AyarAdi, Deger, Aciklama) VALUES (2, 'KSifre', '123', 'Admin Şifresi')",
@@ -362,13 +359,13 @@ namespace TORVOTOR.Class
                                 // seeding.
                                 command.CommandText = "select Count(Id) from Ayar";
 
-                                // The count query returns a single row. Only an exact 36 counts as
-                                // seeded, so a partly filled Ayar, say 20 rows, also goes to the
-                                // seeding path.
+                                // The count query returns a single row. Seeding runs in one
+                                // transaction, so any Ayar row means it was completed, whatever
+                                // settings were added or removed since.
                                 using (var reader = command.ExecuteReader())
                                     if (reader.HasRows)
                                         while (reader.Read())
-                                            Flag = (reader.GetInt32(0) == 36) ?true:false;                      
+                                            Flag = (reader.GetInt32(0) > 0) ?true:false;                      
                             }
                             catch (Exception e)
                             {
@@ -378,12 +375,12 @@ namespace TORVOTOR.Class
                             }
 
 
-                            // No transaction wraps the steps below, and each statement commits on
-                            // its own. Ayar is seeded before the other tables. If a later insert
-                            // fails after all 36 Ayar rows are in, the next start passes the check
-                            // and the remaining tables stay as they were left.
+                            // One transaction wraps the steps below. If any of them fails, it is
+                            // rolled back when the connection is disposed, and the next start seeds
+                            // again.
                             if (!Flag)
                             {
+                                command.Transaction = connection.BeginTransaction();
                                 //Tabloları Oluştur
                                 for (int i = 0; i < TABLOLAR.Length; i++)
                                 {
@@ -435,6 +432,7 @@ namespace TORVOTOR.Class
 
                                     command.ExecuteNonQuery();
                                 }
+                                command.Transaction.Commit();
                             }                      
                           
                        

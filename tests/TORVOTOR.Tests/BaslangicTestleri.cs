@@ -39,6 +39,11 @@ namespace TORVOTOR.Tests
             Assert.Equal(1, Say("KullaniciFirmaBilgileri"));
             Assert.Equal(2, Say("Roller"));
             Assert.Equal("TRY", Ayar.SeciliDovizTuru());
+
+            // A setting added later is kept, and the database still opens.
+            new Fonksiyonlar().GetValue("INSERT INTO Ayar (Id, AyarAdi, Deger) VALUES (37, 'Yeni', '1'); SELECT 1");
+            Assert.Equal(37, Say("Ayar"));
+            Assert.Equal("1", Ayar.AyarBilgileriIdIle(37));
         }
 
         [Fact]
