@@ -49,14 +49,14 @@ namespace TORVOTOR
             }
         }
 
+        /// <summary>
+        /// The image reads from its stream for as long as it lives, so the stream is left open.
+        /// </summary>
         public Image byteArrayConverter(byte[] picArray)
         {
-            using (var ms = new MemoryStream(picArray))
-            {
-                Image logo = Image.FromStream(ms);
-                ms.Dispose();
-                return logo;
-            }
+            var ms = new MemoryStream(picArray);
+            Image logo = Image.FromStream(ms);
+            return logo;
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace TORVOTOR
         public bool EmailKontrol(String email)
         {
             bool gecerliMail = false;
-            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
             if (regex.IsMatch(email)) gecerliMail = true;
             return gecerliMail;
         }
@@ -175,6 +175,7 @@ namespace TORVOTOR
 
         public void PdfeAktar(DataGridView grid)
         {
+            FileStream filestream = null;
             try
             {
                 // Id, Logo and Photo are left out of the export; the grid itself keeps them.
@@ -182,7 +183,7 @@ namespace TORVOTOR
                 Document doc = new Document();
                 string masaustu = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop);
                 //// Dökümanın yazılacağı filestream yi oluşturuyoruz...
-                FileStream filestream = new FileStream(masaustu + "\\report.pdf", FileMode.Create);
+                filestream = new FileStream(masaustu + "\\report.pdf", FileMode.Create);
                 // FileMode.Create overwrites any earlier report.pdf on the desktop.
                 PdfWriter writer = PdfWriter.GetInstance(doc, filestream);
                 //// Yazılacak dökümanın font özelliklerini için font nesnesi oluşturuyoruz..
@@ -210,14 +211,18 @@ namespace TORVOTOR
                 }
 
                 doc.Add(table);
-                MessageBox.Show("Saved successfully.\nDocument Location " + masaustu + "\\report.pdf", "Transfer Result", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
-                // The document is finished only after the message box is closed. Until then
-                // report.pdf is incomplete.
+                // The document is finished before the message box says so.
                 doc.Close();
+                MessageBox.Show("Saved successfully.\nDocument Location " + masaustu + "\\report.pdf", "Transfer Result", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
             }
             catch
             {
                 MessageBox.Show("An unexpected error has occurred while exporting list to PDF.");
+            }
+            finally
+            {
+                // Closing the document closes the stream too; after a failure this releases report.pdf.
+                if (filestream != null) filestream.Dispose();
             }
         }
 
@@ -266,11 +271,17 @@ namespace TORVOTOR
             string deger = null;
             SQLiteConnection baglanti = Baglanti();
             SQLiteCommand komut = new SQLiteCommand(sorgu, baglanti);
-            baglanti.Open();
-            // ExecuteScalar gives null when there is no row, and then ToString throws. A DBNull
-            // value gives an empty string.
-            deger = komut.ExecuteScalar().ToString();
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                // ExecuteScalar gives null when there is no row, and then ToString throws. A DBNull
+                // value gives an empty string.
+                deger = komut.ExecuteScalar().ToString();
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return deger;
         }
 

@@ -46,11 +46,12 @@ namespace TORVOTOR.Tests
 
             var guncelle = Goster(new frmMusteri_bilgileri(id));
             Assert.Equal("Ece Ak", Alan<TextBox>(guncelle, "txtYonetici").Text);
-            Assert.Equal(new[] { "Informations saved successfully." }, Kaydet(guncelle, "Deniz AS", "Ece Ak", "info@deniz.com").Mesajlar);
+            Assert.Equal(new[] { "Informations saved successfully." }, Kaydet(guncelle, "Deniz AS", "Ece Ak", "ece@mail.deniz.info").Mesajlar);
 
             DataRow satir = Musteri.TumMusteriler().Rows.Cast<DataRow>().Single();
             Assert.Equal("Deniz AS", satir["Company Name"]);
             Assert.Equal("1234567890", satir["Tax No"]);
+            Assert.Equal("ece@mail.deniz.info", satir["Email"]);
         }
 
         [Fact]
