@@ -27,12 +27,17 @@ namespace TORVOTOR
             cmd1.Parameters.AddWithValue("@logo", logo);
             cmd1.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
 
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
 
@@ -67,13 +72,18 @@ namespace TORVOTOR
             cmd1.Parameters.AddWithValue("@adres", adres);
             cmd1.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.ToString());
 
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            // Returns false when no row has this Id; nothing is inserted in that case.
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                // Returns false when no row has this Id; nothing is inserted in that case.
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
 
@@ -83,29 +93,33 @@ namespace TORVOTOR
             bool result = false;
             // The count must be taken before the customer row is deleted. The query inner-joins
             // Musteri and Kriterler, so afterwards it would return no rows. Payments whose
-            // criterion row is missing are not counted.
+            // criterion row is missing are not counted, but they are deleted below all the same.
             int dataSayisi = FinansBilgileriMusteriIdIle(musteriId).Rows.Count;
 
             SQLiteConnection baglanti = f1.Baglanti();
             SQLiteCommand cmd1 = new SQLiteCommand("DELETE FROM Musteri WHERE Id=@id", baglanti);
             cmd1.Parameters.AddWithValue("@id", musteriId);
 
-            baglanti.Open();
-
-            // The customer row is already gone when the payment delete below runs. A false result
-            // from there does not bring it back.
-            if (cmd1.ExecuteNonQuery() > 0)
+            try
             {
-                result = true;
-                // The payment delete is only called when payments exist. It reports false when it
-                // removes zero rows, so calling it for a customer with no payments would make a
-                // successful delete return false.
-                if (dataSayisi > 0)
-                    if (!FinansBilgileriSilMusteriIdIle(musteriId))
-                        result = false;
-            }
+                baglanti.Open();
 
-            baglanti.Dispose();
+                // The customer row is already gone when the payment delete below runs. A false result
+                // from there does not bring it back.
+                if (cmd1.ExecuteNonQuery() > 0)
+                {
+                    result = true;
+                    // The payment delete always runs. It reports false when it removes zero rows,
+                    // so that is a failure only when payments were counted.
+                    if (!FinansBilgileriSilMusteriIdIle(musteriId))
+                        if (dataSayisi > 0)
+                            result = false;
+                }
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
 
@@ -129,6 +143,7 @@ namespace TORVOTOR
             SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT * FROM Musteri WHERE Id=@id", baglanti);
             da.SelectCommand.Parameters.AddWithValue("@id", musteriId);
             da.Fill(ds);
+            baglanti.Dispose();
             // Throws if no customer has this Id, because Rows[0] is read without a count check.
             DataRow dr = ds.Tables[0].Rows[0];
 
@@ -179,6 +194,7 @@ namespace TORVOTOR
             SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT m.VergiNo,m.FirmaAdi,m.Yonetici,m.Logo,f.MusteriId,f.KriterId,f.Ucret,f.OdemeTarihi,f.OdendiMi FROM Musteri m INNER JOIN MusteriFinans f on m.Id=f.MusteriId WHERE f.Id=@id", baglanti);
             da.SelectCommand.Parameters.AddWithValue("@id", musteriFinansId);
             da.Fill(ds);
+            baglanti.Dispose();
             // Throws if the payment Id does not exist or its customer row has been deleted.
             DataRow dr = ds.Tables[0].Rows[0];
 
@@ -237,12 +253,17 @@ namespace TORVOTOR
             cmd1.Parameters.AddWithValue("@odendiMi", odendiMi);
             cmd1.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
 
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
         public static bool FinansBilgileriGuncelle(string id,string kriterId,string ucret,DateTime odemeTarihi,string odendiMi)
@@ -261,12 +282,17 @@ namespace TORVOTOR
             // GuncellenmeTarihi uses the same culture-dependent text format as KayitTarihi.
             cmd1.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.ToString());
             
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
         public static bool FinansBilgileriSil(string id)
@@ -278,12 +304,17 @@ namespace TORVOTOR
             SQLiteCommand cmd1 = new SQLiteCommand("DELETE FROM MusteriFinans WHERE Id=@id", baglanti);
             cmd1.Parameters.AddWithValue("@id", id);
 
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
         public static bool FinansBilgileriSilMusteriIdIle(string id)
@@ -295,14 +326,19 @@ namespace TORVOTOR
             SQLiteCommand cmd1 = new SQLiteCommand("DELETE FROM MusteriFinans WHERE MusteriId=@id", baglanti);
             cmd1.Parameters.AddWithValue("@id", id);
 
-            baglanti.Open();
+            try
+            {
+                baglanti.Open();
 
-            // Returns false when the customer had no payments, even though nothing failed.
-            // MusteriSil relies on this and checks the count first.
-            if (cmd1.ExecuteNonQuery() > 0)
-                result = true;
-
-            baglanti.Dispose();
+                // Returns false when the customer had no payments, even though nothing failed.
+                // MusteriSil takes that as a failure only when it counted payments.
+                if (cmd1.ExecuteNonQuery() > 0)
+                    result = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return result;
         }
     }

@@ -38,11 +38,16 @@ namespace TORVOTOR
             // and leave dates, by contrast, are passed as DateTime values.
             komut.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -80,11 +85,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@foto", foto);
             komut.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.ToString());
 
-            cn.Open();
-            if (!(komut.ExecuteNonQuery() <= 0))
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (!(komut.ExecuteNonQuery() <= 0))
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -96,8 +106,7 @@ namespace TORVOTOR
             bool sonuc = false;
 
             // Both counts are taken before the personnel row is deleted. The listing queries INNER
-            // JOIN Personel, so once that row is gone they return nothing and the child deletes
-            // below would be skipped.
+            // JOIN Personel, so once that row is gone they return nothing.
             int finans = FinansBilgileriPersonelIdIle(personelId).Rows.Count;
             // Leave rows are counted only through the same joins, so an entry without a matching
             // criterion or criterion-type row is not counted here.
@@ -108,34 +117,33 @@ namespace TORVOTOR
             SQLiteCommand komut = new SQLiteCommand("DELETE FROM Personel WHERE Id=@id", cn);
             komut.Parameters.AddWithValue("@id", personelId);
 
-            cn.Open();
-            // When no personnel row matches the id, payment and leave entries are left untouched
-            // and the method returns false.
-            if (!(komut.ExecuteNonQuery() <= 0))
+            try
             {
-                sonuc = true;
-
-                // The child delete runs only when entries were counted.
-                // FinansBilgileriSilPersonelIdIle reports false when it removes zero rows, so
-                // calling it for a person with no payments would wrongly turn the result false.
-                if (finans != 0)
+                cn.Open();
+                // When no personnel row matches the id, payment and leave entries are left untouched
+                // and the method returns false.
+                if (!(komut.ExecuteNonQuery() <= 0))
                 {
+                    sonuc = true;
+
+                    // The child deletes always run, so entries that the counts miss go too.
+                    // FinansBilgileriSilPersonelIdIle reports false when it removes zero rows, so
+                    // that is a failure only when entries were counted.
                     // Each child delete opens its own connection and runs after the personnel row
                     // is already gone. A false result here leaves that row deleted and only makes
                     // the method return false.
                     bool temp = FinansBilgileriSilPersonelIdIle(personelId);
-                    if (!temp)
+                    if (!temp && finans != 0)
                         sonuc = false;
-                }
-                if (izin != 0)
-                {
-                    bool temp = IzinBilgileriSilPersonelIdIle(personelId);
-                    if (!temp)
+                    temp = IzinBilgileriSilPersonelIdIle(personelId);
+                    if (!temp && izin != 0)
                         sonuc = false;
                 }
             }
-
-            cn.Dispose();
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -163,6 +171,7 @@ namespace TORVOTOR
 
             // Fill opens the closed connection itself and closes it again afterwards.
             cmd.Fill(ds);
+            cn.Dispose();
 
             // Rows[0] throws IndexOutOfRangeException when no personnel row has this id. The
             // returned row still holds its values after the DataSet is disposed.
@@ -227,6 +236,8 @@ namespace TORVOTOR
 
             cmd.Fill(ds);
 
+            cn.Dispose();
+
             // Because of the INNER JOIN with Personel, a payment entry whose employee row is
             // missing is not found, and Rows[0] throws.
             DataRow dr = ds.Tables[0].Rows[0];
@@ -273,11 +284,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@odendiMi", odendiMi);
             komut.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -300,11 +316,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@id", id);
             komut.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.ToString());
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -319,11 +340,16 @@ namespace TORVOTOR
             SQLiteCommand komut = new SQLiteCommand("DELETE FROM PersonelFinans WHERE Id=@id", cn);
             komut.Parameters.AddWithValue("@id", id);
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -342,11 +368,16 @@ namespace TORVOTOR
             SQLiteCommand komut = new SQLiteCommand("DELETE FROM PersonelFinans WHERE PersonelId=@id", cn);
             komut.Parameters.AddWithValue("@id", id);
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -400,6 +431,8 @@ namespace TORVOTOR
 
             cmd.Fill(ds);
 
+            cn.Dispose();
+
             // This query also joins Kriterler, so a leave entry whose criterion was deleted is not
             // found, and Rows[0] throws.
             DataRow dr = ds.Tables[0].Rows[0];
@@ -444,11 +477,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@ucretliMi", ucretliMi);
             komut.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -470,11 +508,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@id", id);
             komut.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.ToString());
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
@@ -489,18 +532,23 @@ namespace TORVOTOR
             SQLiteCommand komut = new SQLiteCommand("DELETE FROM PersonelIzin WHERE Id=@id", cn);
             komut.Parameters.AddWithValue("@id", id);
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
 
         /// <summary>
         /// Takes a personnel id. It returns false when the person had no leave entries, which is
-        /// why PersonelSil checks the count first.
+        /// why PersonelSil takes that as a failure only when it counted entries.
         /// </summary>
         public static bool IzinBilgileriSilPersonelIdIle(string id)
         {
@@ -512,11 +560,16 @@ namespace TORVOTOR
             SQLiteCommand komut = new SQLiteCommand("DELETE FROM PersonelIzin WHERE PersonelId=@id", cn);
             komut.Parameters.AddWithValue("@id", id);
 
-            cn.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-
-            cn.Dispose();
+            try
+            {
+                cn.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                cn.Dispose();
+            }
 
             return sonuc;
         }
