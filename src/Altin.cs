@@ -18,12 +18,17 @@ namespace TORVOTOR
 						komut.Parameters.AddWithValue("@open", open);
 						komut.Parameters.AddWithValue("@ask", ask);
 						komut.Parameters.AddWithValue("@bid", bid);
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 
@@ -41,12 +46,17 @@ namespace TORVOTOR
 						komut.Parameters.AddWithValue("@aktifMi", aktifMi);
 						komut.Parameters.AddWithValue("@tarih", DateTime.Now.Date);
 
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 
@@ -59,12 +69,17 @@ namespace TORVOTOR
 						SQLiteCommand komut = new SQLiteCommand("DELETE FROM Altin WHERE Name=@name", baglanti);
 						komut.Parameters.AddWithValue("@name", name);
 
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 

@@ -18,12 +18,17 @@ namespace TORVOTOR
 						komut.Parameters.AddWithValue("@parite", parite);
 						komut.Parameters.AddWithValue("@min", min);
 						komut.Parameters.AddWithValue("@max", max);
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 
@@ -41,12 +46,17 @@ namespace TORVOTOR
 						komut.Parameters.AddWithValue("@aktifMi", aktifMi);
 						komut.Parameters.AddWithValue("@tarih", DateTime.Now.Date);
 
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 
@@ -59,12 +69,17 @@ namespace TORVOTOR
 						SQLiteCommand komut = new SQLiteCommand("DELETE FROM Doviz WHERE Birim=@birim", baglanti);
 						komut.Parameters.AddWithValue("@birim", birim);
 
-						baglanti.Open();
+						try
+						{
+							baglanti.Open();
 
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-
-						baglanti.Dispose();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 						return sonuc;
 				}
 

@@ -23,10 +23,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@rolId", rolId);
             komut.Parameters.AddWithValue("@telefon", telefon);
             komut.Parameters.AddWithValue("@fotograf", fotograf);
-            baglanti.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
 
             return sonuc;
         }
@@ -54,10 +60,16 @@ namespace TORVOTOR
             komut.Parameters.AddWithValue("@rolId", rolId);
             komut.Parameters.AddWithValue("@telefon", telefon);
             komut.Parameters.AddWithValue("@fotograf", fotograf);
-            baglanti.Open();
-            if (komut.ExecuteNonQuery() > 0)
-                sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (komut.ExecuteNonQuery() > 0)
+                    sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
 
             return sonuc;
         }
@@ -71,6 +83,7 @@ namespace TORVOTOR
             SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT * FROM Kullanici WHERE Id=@id", baglanti);
             da.SelectCommand.Parameters.AddWithValue("@id", id);
             da.Fill(ds);
+            baglanti.Dispose();
             // Throws if no user has this Id.
             DataRow dr = ds.Tables[0].Rows[0];
 

@@ -22,9 +22,15 @@ namespace TORVOTOR.Class
 						SQLiteCommand komut = new SQLiteCommand("UPDATE Ayar SET Deger=@deger WHERE Id=@id", baglanti);
 						komut.Parameters.AddWithValue("@deger", deger);
 						komut.Parameters.AddWithValue("@id", ayarId);
-						baglanti.Open();
-						if (komut.ExecuteNonQuery() > 0) sonuc = true;
-						baglanti.Dispose();
+						try
+						{
+							baglanti.Open();
+							if (komut.ExecuteNonQuery() > 0) sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 
 						return sonuc;
 				}
@@ -123,10 +129,16 @@ namespace TORVOTOR.Class
 						komut.Parameters.AddWithValue("@email", email);
 						komut.Parameters.AddWithValue("@adres", adres);
 						komut.Parameters.AddWithValue("@logo", logo);
-						baglanti.Open();
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-						baglanti.Dispose();
+						try
+						{
+							baglanti.Open();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 
 						return sonuc;
 				}
@@ -156,10 +168,16 @@ namespace TORVOTOR.Class
 						komut.Parameters.AddWithValue("@adres", adres);
 						komut.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now);
 						komut.Parameters.AddWithValue("@logo", logo);
-						baglanti.Open();
-						if (komut.ExecuteNonQuery() > 0)
-								sonuc = true;
-						baglanti.Dispose();
+						try
+						{
+							baglanti.Open();
+							if (komut.ExecuteNonQuery() > 0)
+									sonuc = true;
+						}
+						finally
+						{
+							baglanti.Dispose();
+						}
 
 						return sonuc;
 				}
@@ -172,6 +190,7 @@ namespace TORVOTOR.Class
 						baglanti = f.Baglanti();
 						SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT * FROM KullaniciFirmaBilgileri", baglanti);
 						da.Fill(dset);
+						baglanti.Dispose();
 
 						DataRow dr = dset.Tables[0].Rows[0];
 						dset.Dispose();

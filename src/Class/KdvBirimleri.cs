@@ -22,9 +22,15 @@ namespace TORVOTOR.Class
             SQLiteCommand sorgu = new SQLiteCommand("INSERT INTO KdvBilgileri (Kdv,KayitTarihi) VALUES (@kdv,@tarih)", baglanti);
             sorgu.Parameters.AddWithValue("@kdv", kdv);
             sorgu.Parameters.AddWithValue("@tarih", DateTime.Now.Date);
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
@@ -40,9 +46,15 @@ namespace TORVOTOR.Class
             sorgu.Parameters.AddWithValue("@kdv", kdv);
             sorgu.Parameters.AddWithValue("@id", id);
             sorgu.Parameters.AddWithValue("@tarih", DateTime.Now.Date);
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
@@ -53,9 +65,15 @@ namespace TORVOTOR.Class
             SQLiteConnection baglanti = fonk.Baglanti();
             SQLiteCommand sorgu = new SQLiteCommand("DELETE FROM KdvBilgileri WHERE Id=@id", baglanti);
             sorgu.Parameters.AddWithValue("@id", id);
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 

@@ -18,12 +18,18 @@ namespace TORVOTOR.Class
             SQLiteCommand sorgu = new SQLiteCommand("INSERT INTO Kriterler (Kriter,KriterTipId,KayitTarihi) VALUES (@kriterAdi,@kriterTipId,@tarih)", baglanti);
             sorgu.Parameters.AddWithValue("@kriterAdi", kriter);
             sorgu.Parameters.AddWithValue("@kriterTipId", kriterTipId);
-            // The insert date is stored as text with the time and in the current culture's format.
-            // The update below stores a date-only value instead.
-            sorgu.Parameters.AddWithValue("@tarih", DateTime.Now.ToString());
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            // The insert date is passed as a DateTime, like the update's below, so the provider
+            // stores both in its own format whatever the culture. The update keeps the date only.
+            sorgu.Parameters.AddWithValue("@tarih", DateTime.Now);
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
@@ -39,9 +45,15 @@ namespace TORVOTOR.Class
             sorgu.Parameters.AddWithValue("@kriter", kriter);
             sorgu.Parameters.AddWithValue("@id", kriterId);
             sorgu.Parameters.AddWithValue("@guncellenmeTarihi", DateTime.Now.Date);
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
@@ -52,9 +64,15 @@ namespace TORVOTOR.Class
             SQLiteConnection baglanti = fonk.Baglanti();
             SQLiteCommand sorgu = new SQLiteCommand("DELETE FROM Kriterler WHERE Id=@id", baglanti);
             sorgu.Parameters.AddWithValue("@id", id);
-            baglanti.Open();
-            if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
-            baglanti.Dispose();
+            try
+            {
+                baglanti.Open();
+                if (sorgu.ExecuteNonQuery() > 0) sonuc = true;
+            }
+            finally
+            {
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
