@@ -18,12 +18,14 @@ namespace TORVOTOR
         {
             frmBildirim frm = new frmBildirim();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbFirmaBilgileri_Click(object sender, EventArgs e)
         {
             frmMusteri_bilgileri frm = new frmMusteri_bilgileri(true);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbKullaniciBilgileri_Click(object sender, EventArgs e)
@@ -32,12 +34,14 @@ namespace TORVOTOR
            
 
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbTaxRateSettings_Click(object sender, EventArgs e)
         {
             frmKriter frm = new frmKriter("4");
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }

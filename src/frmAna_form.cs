@@ -18,30 +18,35 @@ namespace TORVOTOR
         {
             frmPersonel frm = new frmPersonel();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbPersonelFinans_Click(object sender, EventArgs e)
         {
             frmPersonel_finans frm = new frmPersonel_finans();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbPersonelIzin_Click(object sender, EventArgs e)
         {
             frmPersonel_izin frm = new frmPersonel_izin();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbMusteri_Click(object sender, EventArgs e)
         {
             frmMusteri frm = new frmMusteri();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbMusteriFinans_Click(object sender, EventArgs e)
         {
             frmMusteri_finans frm = new frmMusteri_finans();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbDoviz_Click(object sender, EventArgs e)
@@ -50,6 +55,7 @@ namespace TORVOTOR
             // The screen closes itself when the prices cannot be fetched.
             if (!frm.IsDisposed)
                 frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbAltin_Click(object sender, EventArgs e)
@@ -58,24 +64,28 @@ namespace TORVOTOR
             // The screen closes itself when the prices cannot be fetched.
             if (!frm.IsDisposed)
                 frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbAdminAyarlar_Click(object sender, EventArgs e)
         {
             frmAdmin_ayarlar frm = new frmAdmin_ayarlar();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbModulAyarlar_Click(object sender, EventArgs e)
         {
             frmModul_ayarlar frm = new frmModul_ayarlar();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbHakkimizda_Click(object sender, EventArgs e)
         {
             frmHakkimizda frm = new frmHakkimizda();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void pbCikis_Click(object sender, EventArgs e)

@@ -68,6 +68,7 @@ namespace TORVOTOR
                 logo = fonksiyonlar.ImageConverterResimYoluIle(file.FileName);
                 pbLogo.Image = fonksiyonlar.byteArrayConverter(logo);
             }
+            file.Dispose();
         }
 
         private void btnIptal_Click(object sender, EventArgs e)

@@ -113,6 +113,7 @@ namespace TORVOTOR
         {
             frmMusteri_finans_bilgileri ms = new frmMusteri_finans_bilgileri();
             ms.ShowDialog();
+            ms.Dispose();
             BilgileriGetir(Musteri.FinansBilgileri());
             // The customer combo is reloaded so a customer added in the dialog can be picked as a
             // filter.
@@ -127,6 +128,7 @@ namespace TORVOTOR
             {
                 frmMusteri_finans_bilgileri ms = new frmMusteri_finans_bilgileri(dtMusteriFinans.SelectedRows[0].Cells["Id"].Value.ToString());
                 ms.ShowDialog();
+                ms.Dispose();
                 BilgileriGetir(Musteri.FinansBilgileri());
                 cmbKriterler.SelectedIndex = cmbMusteriler.SelectedIndex = 0;
                 dtMusteriFinans.ClearSelection();

@@ -45,6 +45,7 @@ namespace TORVOTOR
             frm.ShowDialog();
             // ShowDialog blocks until the dialog closes, so the reload sees its changes whatever
             // the dialog result.
+            frm.Dispose();
             PersonelBilgileri();
             dtPersoneller.ClearSelection();
         }
@@ -55,6 +56,7 @@ namespace TORVOTOR
             {
                 frmPersonel_bilgileri fpb = new frmPersonel_bilgileri(dtPersoneller.SelectedRows[0].Cells["Id"].Value.ToString());
                 fpb.ShowDialog();
+                fpb.Dispose();
                 PersonelBilgileri();
                 dtPersoneller.ClearSelection();
             }

@@ -55,6 +55,7 @@ namespace TORVOTOR
                 foto = fonksiyonlar.ImageConverterResimYoluIle(file.FileName);
                 pbFoto.Image = fonksiyonlar.byteArrayConverter(foto);
             }
+            file.Dispose();
         }
 
         private void btnIptal_Click(object sender, EventArgs e)

@@ -120,6 +120,7 @@ namespace TORVOTOR
         {
             frmPersonel_finans_bilgileri frm = new frmPersonel_finans_bilgileri();
             frm.ShowDialog();
+            frm.Dispose();
             BilgileriGetir(Personel.FinansBilgileri());
             // The employee list is read again after the dialog closes.
             PersonelleriGetir();
@@ -136,6 +137,7 @@ namespace TORVOTOR
             {
                 frmPersonel_finans_bilgileri frm = new frmPersonel_finans_bilgileri(dtPersonelFinans.SelectedRows[0].Cells["Id"].Value.ToString());
                 frm.ShowDialog();
+                frm.Dispose();
                 BilgileriGetir(Personel.FinansBilgileri());
                 cmbKriterler.SelectedIndex = cmbPersoneller.SelectedIndex = 0;
                 dtPersonelFinans.ClearSelection();               

@@ -143,6 +143,7 @@ namespace TORVOTOR
                 // user must then switch to the list option to pick that employee.
                 frmPersonel_bilgileri yeni = new frmPersonel_bilgileri();
                 yeni.ShowDialog();
+                yeni.Dispose();
                 PersonelleriGetir();
                 cmbPersoneller.SelectedIndex = 0;
                 cmbPersoneller.Enabled = false;

@@ -124,6 +124,7 @@ namespace TORVOTOR
         {
             frmPersonel_izin_bilgileri yeni = new frmPersonel_izin_bilgileri();
             yeni.ShowDialog();
+            yeni.Dispose();
             // Reload before resetting the combos. Setting an index that is already 0 raises no
             // event, so the grid would otherwise stay stale.
             BilgileriGetir(Personel.IzinBilgileri());
@@ -139,6 +140,7 @@ namespace TORVOTOR
             {
                 frmPersonel_izin_bilgileri izin = new frmPersonel_izin_bilgileri(dtPersonelIzin.SelectedRows[0].Cells["Id"].Value.ToString());
                 izin.ShowDialog();
+                izin.Dispose();
                 BilgileriGetir(Personel.IzinBilgileri());
                 cmbKriterler.SelectedIndex = cmbPersoneller.SelectedIndex = 0;
                 dtPersonelIzin.ClearSelection();
