@@ -65,6 +65,7 @@ namespace TORVOTOR
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
+            f_sifremi_unuttum.Dispose();
         }
 
         protected override void Dispose(bool disposing)
@@ -232,18 +233,21 @@ namespace TORVOTOR
         {
             frmKriter f_kriter = new frmKriter("1");
             f_kriter.ShowDialog();
+            f_kriter.Dispose();
         }
 
         private void pbPersonelIzinKriterleri_Click(object sender, EventArgs e)
         {
             frmKriter f_kriter = new frmKriter("2");
             f_kriter.ShowDialog();
+            f_kriter.Dispose();
         }
 
         private void pbMusteriFinansKriterleri_Click(object sender, EventArgs e)
         {
             frmKriter f_kriter = new frmKriter("3");
             f_kriter.ShowDialog();
+            f_kriter.Dispose();
         }
 
         protected override void Dispose(bool disposing)
@@ -386,6 +390,7 @@ namespace TORVOTOR
         {
             frmMusteri_bilgileri f_musteri_bilgileri = new frmMusteri_bilgileri();
             f_musteri_bilgileri.ShowDialog();
+            f_musteri_bilgileri.Dispose();
             BilgileriGetir();
             dtMusteriler.ClearSelection();
         }
@@ -395,6 +400,7 @@ namespace TORVOTOR
             {
                 frmMusteri_bilgileri f_musteri_bilgileri = new frmMusteri_bilgileri(dtMusteriler.SelectedRows[0].Cells["Id"].Value.ToString());
                 f_musteri_bilgileri.ShowDialog();
+                f_musteri_bilgileri.Dispose();
                 BilgileriGetir();
                 dtMusteriler.ClearSelection();
             }
@@ -509,7 +515,7 @@ namespace TORVOTOR
             this.dtMusteriler.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dtMusteriler.Size = new Size(494, 234);
             this.dtMusteriler.TabIndex = 0;
-            this.dtMusteriler.Click += new EventHandler(this.dtMusteriler_SelectionChanged);
+            this.dtMusteriler.SelectionChanged += new EventHandler(this.dtMusteriler_SelectionChanged);
             // 
             // btnPDF
             // 

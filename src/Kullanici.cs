@@ -10,7 +10,7 @@ namespace TORVOTOR
     /// </summary>
     public static class Kullanici
     {
-        public static bool KullaniciOlustur(string isimSoyisim, string kullaniciAdi, string sifre, string rolId, string telefon, string fotograf)
+        public static bool KullaniciOlustur(string isimSoyisim, string kullaniciAdi, string sifre, string rolId, string telefon, byte[] fotograf)
         {
             Fonksiyonlar f = new Fonksiyonlar();
             bool sonuc = false;
@@ -40,7 +40,7 @@ namespace TORVOTOR
         /// <summary>
         /// The update form hides the password box, so an empty password keeps the stored one.
         /// </summary>
-        public static bool KullaniciGuncelle(string id, string isimSoyisim, string kullaniciAdi, string sifre, string rolId, string telefon, string fotograf)
+        public static bool KullaniciGuncelle(string id, string isimSoyisim, string kullaniciAdi, string sifre, string rolId, string telefon, byte[] fotograf)
         {
             Fonksiyonlar f = new Fonksiyonlar();
             bool sonuc = false;

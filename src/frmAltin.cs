@@ -96,6 +96,12 @@ namespace TORVOTOR
                 // The left grid must hold fresh Open, Ask and Bid values before they are copied
                 // into the stored picks below.
                 AltinBilgileriniGetir(); //seçili altınların bilgilerinin güncellenmesi için önce tüm altın bilgileri yeniden çekilir
+                // A failed fetch has closed the form; its old rows are not saved again.
+                if (!(interneteBagliMi && hatasiz))
+                {
+                    timerAltin.Enabled = false;
+                    return;
+                }
                 DataTable dt = Altin.SeciliAltinAdlari(); //veritabanından seçili altınların isimleri alınıp bir liste şeklinde atanır.
                 foreach (DataRow drAltin in dt.Rows)
                 {
@@ -151,7 +157,10 @@ namespace TORVOTOR
         {
             frmDoviz dvzSayfa = new frmDoviz();
             // ShowDialog blocks until the currency window closes; only then is this form closed.
-            dvzSayfa.ShowDialog();
+            // The currency window closes itself when the prices cannot be fetched.
+            if (!dvzSayfa.IsDisposed)
+                dvzSayfa.ShowDialog();
+            dvzSayfa.Dispose();
             Close();
         }
 

@@ -23,7 +23,8 @@ namespace TORVOTOR
         private void ParaBirimleriniGetir()
         {
             DataTable dt = Doviz.ParaBirimleri();
-            // Index 0 is the "Select..." placeholder, and saving is refused while it is selected.
+            // Index 0 is the "Select..." placeholder, and saving is refused while it, or nothing, is
+            // selected.
             cmbParaBirimi.Items.Insert(0, "Select...");
             foreach (DataRow dr in dt.Rows)
             {
@@ -54,7 +55,7 @@ namespace TORVOTOR
         private void btnKaydet_Click(object sender, EventArgs e)
         {
 
-            if (cmbParaBirimi.SelectedIndex == 0)
+            if (cmbParaBirimi.SelectedIndex <= 0)
             {
                 MessageBox.Show("Please choose currency type to get informations about currency.");
                 return;

@@ -80,6 +80,12 @@ namespace TORVOTOR
                 // The grid is fetched again first because the values saved below are read from its
                 // cells.
                 DovizBilgileriniGetir();
+                // A failed fetch has closed the form; its old rows are not saved again.
+                if (!(interneteBagliMi && hatasiz))
+                {
+                    timerDoviz.Enabled = false;
+                    return;
+                }
                 DataTable dt = Doviz.SeciliDovizAdlari();
                 // Every saved name is compared with every grid row. Saved names not in the fetched
                 // list keep their old values.
@@ -134,7 +140,10 @@ namespace TORVOTOR
         private void btnAltin_Click(object sender, EventArgs e)
         {
             frmAltin altin = new frmAltin();
-            altin.ShowDialog();
+            // The gold window closes itself when the prices cannot be fetched.
+            if (!altin.IsDisposed)
+                altin.ShowDialog();
+            altin.Dispose();
             this.Close(); // hangi sayfadan altına tıklanması durumunda hep anasayfadan geliyor           
         }
 

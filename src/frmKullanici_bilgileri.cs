@@ -14,7 +14,7 @@ namespace TORVOTOR
         /// </summary>
         string KullaniciId = null;
         string tsfAdi = null;
-        string byFotograf = "0";
+        byte[] byFotograf = null;
         Fonksiyonlar fonksiyonlar = new Fonksiyonlar();
         List<Item> roller = new List<Item>();
 
@@ -51,7 +51,7 @@ namespace TORVOTOR
             txtNumara.Text = drBilgiler["Telefon"].ToString();
             cmbRoller.SelectedValue = drBilgiler["RolId"].ToString();
 
-            byFotograf = drBilgiler["Fotograf"].ToString();
+            byFotograf = drBilgiler["Fotograf"] as byte[];
 
             if (byFotograf != null && byFotograf.Length > 0)
                 pbResim.Image = fonksiyonlar.byteArrayConverter((byte[])drBilgiler["Fotograf"]);
@@ -142,12 +142,14 @@ namespace TORVOTOR
 
             if (file.ShowDialog() == DialogResult.OK)
             {
-                PB.ImageLocation = file.FileName;
+                // Load reads the picture now, so PB.Image below is the chosen one.
+                PB.Load(file.FileName);
                 tsfAdi = file.FileName;
 
                 if (PB.Image != null)
-                    byFotograf = fonksiyonlar.ImageToByte(PB.Image).ToString();
+                    byFotograf = fonksiyonlar.ImageToByte(PB.Image);
             }
+            file.Dispose();
         }
 
         void btnIptal_MouseHover(object sender, EventArgs e)

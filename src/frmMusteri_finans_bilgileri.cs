@@ -75,9 +75,11 @@ namespace TORVOTOR
                 lblMusteri.Text += drbilgiler["Yonetici"];
  
             // A missing logo arrives as DBNull, which is not null but gives an empty string, so
-            // the default image stays.
+            // the default image is shown.
             if (drbilgiler["Logo"] != null && drbilgiler["Logo"].ToString().Length > 0)
             pbLogo.Image = fonksiyonlar.byteArrayConverter((byte[])drbilgiler["Logo"]);
+            else
+            pbLogo.Image = Properties.Resources.user1;
         }
 
 
@@ -135,6 +137,7 @@ namespace TORVOTOR
             {
                 var musteriform = new frmMusteri_bilgileri();
                 musteriform.ShowDialog();
+                musteriform.Dispose();
                 // Reload after the dialog closes so a customer just added appears.
                 MusterileriGetir();
                 cmbMusteriler.SelectedIndex = 0;

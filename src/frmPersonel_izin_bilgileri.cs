@@ -33,6 +33,7 @@ namespace TORVOTOR
             // its argument.
             IzinId = izinId;
             IzinSecenekleriniGetir();
+            PersonelleriGetir();
             BilgileriGetir(IzinId);
             // The employee cannot change when editing, because IzinBilgileriGuncelle takes no
             // employee id.
@@ -71,8 +72,9 @@ namespace TORVOTOR
 
             lblPersonel.Text = dr["Ad"] + " " + dr["Soyad"];
             // A DBNull photo gives an empty string, so the length check skips the byte[] cast that
-            // would throw on it.
+            // would throw on it, and the default image is shown.
             if (dr["Foto"] != null && dr["Foto"].ToString().Length > 0) pbFoto.Image = fonksiyonlar.byteArrayConverter(((byte[])dr["Foto"]));
+            else pbFoto.Image = Properties.Resources.user1;
         }
 
         private void PersonelleriGetir()
@@ -127,6 +129,7 @@ namespace TORVOTOR
             {
                 frmPersonel_bilgileri frm = new frmPersonel_bilgileri();
                 frm.ShowDialog();
+                frm.Dispose();
                 // Reload so an employee added in the dialog appears. The user then chooses item 1
                 // to enable the list and pick it.
                 PersonelleriGetir();

@@ -1,4 +1,8 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TORVOTOR.Class;
@@ -52,6 +56,13 @@ namespace TORVOTOR.Tests
             var p = new Pencereler().Calistir(() => Tikla(form, "btnKaydet"));
             Assert.Equal(new[] { "Please choose currency type to get informations about currency." }, p.Mesajlar);
             Assert.Equal("TRY", Ayar.SeciliDovizTuru());
+
+            // A stored currency that is not in the list leaves nothing selected.
+            Ayar.SeciliDovizTurunuGüncelle("XXX");
+            form = Goster(new frmBildirim());
+            p = new Pencereler().Calistir(() => Tikla(form, "btnKaydet"));
+            Assert.Equal(new[] { "Please choose currency type to get informations about currency." }, p.Mesajlar);
+            Assert.Equal("XXX", Ayar.SeciliDovizTuru());
         }
 
         [Fact]
@@ -123,29 +134,57 @@ namespace TORVOTOR.Tests
             Assert.Empty(adimlar[2]);
         }
 
-        [Fact]
-        public void KullaniciRoluyleOlusturulur()
+        static IEnumerable<Control> Kontroller(Control c)
         {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Kontroller(x)));
+        }
+
+        [Fact]
+        public void KullaniciRoluVeFotografiylaOlusturulur()
+        {
+            string resim = Path.Combine(Klasor, "foto.png");
+            new Bitmap(4, 4).Save(resim, ImageFormat.Png);
             var ayarlar = Goster(new frmAdmin_ayarlar());
             var p = new Pencereler
             {
                 Isle = f =>
                 {
-                    Alan<TextBox>(f, "txtIsimSoyisim").Text = "Selin Ak";
-                    Alan<TextBox>(f, "txtKullaniciAdi").Text = "selin";
-                    Alan<TextBox>(f, "txtSifre").Text = "gizli";
-                    Alan<TextBox>(f, "txtNumara").Text = "555 0202";
-                    Alan<ComboBox>(f, "cmbRoller").SelectedValue = "2";
-                    Tikla(f, "btnKaydet");
+                    if (f is frmKullanici_bilgileri)
+                    {
+                        Alan<TextBox>(f, "txtIsimSoyisim").Text = "Selin Ak";
+                        Alan<TextBox>(f, "txtKullaniciAdi").Text = "selin";
+                        Alan<TextBox>(f, "txtSifre").Text = "gizli";
+                        Alan<TextBox>(f, "txtNumara").Text = "555 0202";
+                        Alan<ComboBox>(f, "cmbRoller").SelectedValue = "2";
+                        Tikla(f, "btnResim");
+                        Tikla(f, "btnKaydet");
+                    }
+                    else
+                    {
+                        // The picture's file dialog: the file name box, then Open.
+                        Kontroller(f).OfType<ComboBox>().First(c => c.Text == "").Text = resim;
+                        Kontroller(f).OfType<Button>().First(c => c.Text == "Open").PerformClick();
+                    }
                 }
             }.Calistir(() => Tikla(ayarlar, "pbKullaniciBilgileri"));
 
-            Assert.IsType<frmKullanici_bilgileri>(Assert.Single(p.Acilanlar));
+            Assert.IsType<frmKullanici_bilgileri>(p.Acilanlar[0]);
+            Assert.Equal(2, p.Acilanlar.Count);
             Assert.Equal(new[] { "Kullanıcının kaydı başarıyla oluşturuldu." }, p.Mesajlar);
             DataRow kullanici = Kullanici.KullaniciGetir("1");
             Assert.Equal("selin", kullanici["KullaniciAdi"]);
             Assert.Equal("gizli", kullanici["Sifre"]);
             Assert.Equal("2", kullanici["RolId"].ToString());
+            byte[] foto = (byte[])kullanici["Fotograf"];
+            Assert.Equal(new Size(4, 4), new Fonksiyonlar().byteArrayConverter(foto).Size);
+
+            // Saved again in update mode without a new picture, the photo stays.
+            var guncelle = Goster(new frmKullanici_bilgileri("1"));
+            Alan<TextBox>(guncelle, "txtNumara").Text = "555 0303";
+            var g = new Pencereler().Calistir(() => Tikla(guncelle, "btnKaydet"));
+            Assert.Equal(new[] { "Kullanıcı bilgileri başarıyla güncellendi." }, g.Mesajlar);
+            Assert.Equal("555 0303", Kullanici.KullaniciGetir("1")["Telefon"]);
+            Assert.Equal(foto, (byte[])Kullanici.KullaniciGetir("1")["Fotograf"]);
         }
 
         [Fact]

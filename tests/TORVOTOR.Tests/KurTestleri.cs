@@ -78,6 +78,13 @@ namespace TORVOTOR.Tests
                 Assert.Equal(new[] { "Please check your internet connection to get the currency informations." }, doviz.Mesajlar);
                 var altin = new Pencereler().Calistir(() => Tikla(ana, "pbAltin"));
                 Assert.Equal(new[] { "Please check your internet connection to get the gold informations." }, altin.Mesajlar);
+
+                // From the open currency screen, once the service has gone.
+                WebRequest.DefaultWebProxy = proxy;
+                var doviz2 = Goster(new frmDoviz());
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+                altin = new Pencereler().Calistir(() => Tikla(doviz2, "btnAltin"));
+                Assert.Equal(new[] { "Please check your internet connection to get the gold informations." }, altin.Mesajlar);
             }
             finally { WebRequest.DefaultWebProxy = proxy; }
         }

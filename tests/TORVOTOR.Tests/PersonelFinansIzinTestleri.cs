@@ -116,16 +116,19 @@ namespace TORVOTOR.Tests
             Assert.Equal(new[] { "Veli Annual Leave" }, Satirlar(grid, "Criteria"));
 
             Sec(grid, r => true);
+            string personel = null;
             var p = new Pencereler
             {
                 Isle = f =>
                 {
+                    personel = Alan<ComboBox>(f, "cmbPersoneller").Text;
                     Alan<ComboBox>(f, "cmbIzinSecimi").SelectedValue = "5";
                     Alan<DateTimePicker>(f, "dtpBitisTarihi").Value = new DateTime(2026, 7, 3);
                     Tikla(f, "btnKaydet");
                 }
             }.Calistir(() => Tikla(liste, "btnGuncelle"));
             Assert.Equal(new[] { "Day off informations updated successfully." }, p.Mesajlar);
+            Assert.Equal("Veli Can", personel);
             Assert.Equal(new[] { "Veli Leave Day" }, Satirlar(grid, "Criteria"));
             Assert.Equal(new DateTime(2026, 7, 3), Convert.ToDateTime(grid.Rows[0].Cells["End Date"].Value).Date);
 
