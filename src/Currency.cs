@@ -13,11 +13,11 @@ namespace TORVOTOR
 	"MXN", "MYR", "NZD", "PHP", "SGD", "THB", "ZAR"};
 	public string link = "";
     
-	private string b = "";
+	private string anaBirim = "";
 	public string parametre = "";
 	
 	public Currency(string birim) {
-	b = birim;
+	anaBirim = birim;
 	ParametreOlustur();
 	LinkOlustur();
 	TabloDoldur();
@@ -36,8 +36,8 @@ namespace TORVOTOR
 		dt.Columns.Add(dc4);	
 			
 		
-		string val1, val2, val3;
-		string val4 = null;
+		string name, price, min;
+		string max = null;
 		string veri;
 		using (WebClient client = new WebClient())
 		{
@@ -48,26 +48,26 @@ namespace TORVOTOR
 
 		for (int i = 0; i < birimler.Length; i++)
 		{
-			if (b != birimler[i])
+			if (anaBirim != birimler[i])
 			{
 				if (veri.IndexOf(birimler[i]) > 0)
 				{
 
-					val1 = birimler[i];
-					int gelen = veri.IndexOf(',', veri.IndexOf(birimler[i]));
-					int ilk = veri.IndexOf(',', gelen + 1);
-					val2 = veri.Substring(gelen+1, ilk - gelen-1);
-					gelen = veri.IndexOf(',', ilk);
-					ilk = veri.IndexOf(',', gelen + 1);
-					val3 = veri.Substring(gelen+1, ilk - gelen-1);
-					gelen = veri.IndexOf(',', ilk);
-					ilk = veri.IndexOf(',', gelen + 1);
-					val4 = veri.Substring(gelen+1, ilk - gelen-1);
+					name = birimler[i];
+					int indeks1 = veri.IndexOf(',', veri.IndexOf(birimler[i]));
+					int indeks2 = veri.IndexOf(',', indeks1 + 1);
+					price = veri.Substring(indeks1+1, indeks2 - indeks1-1);
+					indeks1 = veri.IndexOf(',', indeks2);
+					indeks2 = veri.IndexOf(',', indeks1 + 1);
+					min = veri.Substring(indeks1+1, indeks2 - indeks1-1);
+					indeks1 = veri.IndexOf(',', indeks2);
+					indeks2 = veri.IndexOf(',', indeks1 + 1);
+					max = veri.Substring(indeks1+1, indeks2 - indeks1-1);
 					DataRow dr = dt.NewRow();
-					dr[0] = val1;
-					dr[1] = val2;
-					dr[2] = val3;
-					dr[3] = val4;
+					dr[0] = name;
+					dr[1] = price;
+					dr[2] = min;
+					dr[3] = max;
 					dt.Rows.Add(dr);
 				}
 			}
@@ -76,7 +76,7 @@ namespace TORVOTOR
 
 	public void BirimDegistir(string birim)
 	{
-		b = birim;
+		anaBirim = birim;
 		parametre = "";
 		ParametreOlustur();
 		LinkOlustur();
@@ -87,9 +87,9 @@ namespace TORVOTOR
 
 	for (int i = 0; i < birimler.Length; i++)
 	{
-		if (birimler[i] != b)
+		if (birimler[i] != anaBirim)
 		{
-			parametre += "+" + b + birimler[i] + "=x";
+			parametre += "+" + anaBirim + birimler[i] + "=x";
 
 		}
 	}

@@ -47,7 +47,7 @@ namespace TORVOTOR
             dt.Columns.Add(dc);
 
             string name;
-            string quotes;
+            string open;
             string ask;
             string bid = null;
             string veri;
@@ -68,7 +68,7 @@ namespace TORVOTOR
                     // Substring throw.
                     int indeks1 = veri.IndexOf(',', veri.IndexOf(birimler[sayac]));
                     int indeks2 = veri.IndexOf(',', indeks1 + 1);
-                    quotes = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
+                    open = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
                     indeks1 = veri.IndexOf(',', indeks2);
                     indeks2 = veri.IndexOf(',', indeks1 + 1);
                     ask = veri.Substring(indeks1 + 1, indeks2 - indeks1 - 1);
@@ -79,7 +79,7 @@ namespace TORVOTOR
 
                     DataRow dr = dt.NewRow();
                     dr[0] = name;
-                    dr[1] = quotes;
+                    dr[1] = open;
                     dr[2] = ask;
                     dr[3] = bid;
                     dt.Rows.Add(dr);
