@@ -330,13 +330,13 @@ namespace TORVOTOR.Class
 
 
         /// <summary>
-        /// With CRT false the database is never touched, and the object only carries the scripts
-        /// above. With true, any failure while opening, creating or seeding is rethrown to the
-        /// caller.
+        /// With olustur false the database is never touched, and the object only carries the
+        /// scripts above. With true, any failure while opening, creating or seeding is rethrown to
+        /// the caller.
         /// </summary>
-        public DBConstants(bool CRT)
+        public DBConstants(bool olustur)
         {
-            if(CRT)
+            if(olustur)
                 try
                 {
                     // The connection and command are disposed when the block ends, whether or not
@@ -350,7 +350,7 @@ namespace TORVOTOR.Class
                         {
                             // Starts false so that an empty result or a failed query leads to
                             // seeding.
-                            bool Flag = false;
+                            bool kurulduMu = false;
                             try
                             {
                                 // On a fresh file the Ayar table does not exist yet, so this query
@@ -365,20 +365,20 @@ namespace TORVOTOR.Class
                                 using (var reader = command.ExecuteReader())
                                     if (reader.HasRows)
                                         while (reader.Read())
-                                            Flag = (reader.GetInt32(0) > 0) ?true:false;                      
+                                            kurulduMu = (reader.GetInt32(0) > 0) ?true:false;                      
                             }
                             catch (Exception e)
                             {
                                 // Any error here, not only a missing table, is treated as not
                                 // seeded.
-                                Flag = false;
+                                kurulduMu = false;
                             }
 
 
                             // One transaction wraps the steps below. If any of them fails, it is
                             // rolled back when the connection is disposed, and the next start seeds
                             // again.
-                            if (!Flag)
+                            if (!kurulduMu)
                             {
                                 command.Transaction = connection.BeginTransaction();
                                 //Tabloları Oluştur
