@@ -150,27 +150,27 @@ namespace TORVOTOR
 
         public static DataTable TumPersoneller()
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
-            return fond.GetDataTable("SELECT Id,TCNo AS [Identity No],Ad AS Name,Soyad AS Surname,DogumTarihi AS [Date of Birth],EvTel AS [Phone(Home)],CepTel AS [Phone(Mobile)],Email,Adres AS Address,KayitTarihi AS [Created At],GuncellenmeTarihi AS [Updated At] FROM Personel");
+            Fonksiyonlar fonk = new Fonksiyonlar();
+            return fonk.GetDataTable("SELECT Id,TCNo AS [Identity No],Ad AS Name,Soyad AS Surname,DogumTarihi AS [Date of Birth],EvTel AS [Phone(Home)],CepTel AS [Phone(Mobile)],Email,Adres AS Address,KayitTarihi AS [Created At],GuncellenmeTarihi AS [Updated At] FROM Personel");
         }
 
         public static DataTable TumPersonelAdSoyad()
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
-            return fond.GetDataTable("SELECT Id,Ad,Soyad FROM Personel");
+            Fonksiyonlar fonk = new Fonksiyonlar();
+            return fonk.GetDataTable("SELECT Id,Ad,Soyad FROM Personel");
         }
 
         public static DataRow PersoneliIdIleGetir(string personelId)
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
 
             DataSet ds = new DataSet();
-            SQLiteConnection cn = fond.Baglanti();
-            SQLiteDataAdapter cmd = new SQLiteDataAdapter("SELECT * FROM Personel WHERE Id=@id", cn);
-            cmd.SelectCommand.Parameters.AddWithValue("@id", personelId);
+            SQLiteConnection cn = fonk.Baglanti();
+            SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT * FROM Personel WHERE Id=@id", cn);
+            da.SelectCommand.Parameters.AddWithValue("@id", personelId);
 
             // Fill opens the closed connection itself and closes it again afterwards.
-            cmd.Fill(ds);
+            da.Fill(ds);
             cn.Dispose();
 
             // Rows[0] throws IndexOutOfRangeException when no personnel row has this id. The
@@ -178,7 +178,7 @@ namespace TORVOTOR
             DataRow dr = ds.Tables[0].Rows[0];
             ds.Dispose();
 
-            cmd.Dispose();
+            da.Dispose();
 
             return dr;
         }
@@ -218,23 +218,23 @@ namespace TORVOTOR
 
         public static DataTable FinansBilgileri()
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
             // KriterTipleri is joined but not selected, so only entries whose criterion has a type
             // row are listed. FinansBilgileriKritereGore and FinansBilgileriKriterVePersonelIdIle
             // do not join it and can return rows this list omits.
-            return fond.GetDataTable("SELECT f.Id,p.TCNo AS [Identity No],p.Ad AS Name,p.Soyad AS Surname,k.Kriter AS Criteria,f.Ucret AS [Amount of Money],f.OdemeTarihi AS [Payment At],f.KayitTarihi AS [Created At],f.GuncellenmeTarihi AS [Updated At] FROM Personel p INNER JOIN PersonelFinans f on p.Id=f.PersonelId INNER JOIN Kriterler k on f.KriterId=k.Id INNER JOIN KriterTipleri t on k.KriterTipId=t.Id");
+            return fonk.GetDataTable("SELECT f.Id,p.TCNo AS [Identity No],p.Ad AS Name,p.Soyad AS Surname,k.Kriter AS Criteria,f.Ucret AS [Amount of Money],f.OdemeTarihi AS [Payment At],f.KayitTarihi AS [Created At],f.GuncellenmeTarihi AS [Updated At] FROM Personel p INNER JOIN PersonelFinans f on p.Id=f.PersonelId INNER JOIN Kriterler k on f.KriterId=k.Id INNER JOIN KriterTipleri t on k.KriterTipId=t.Id");
         }
 
         public static DataRow FinansBilgileriIdIle(string finansId)
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
 
             DataSet ds = new DataSet();
-            SQLiteConnection cn = fond.Baglanti();
-            SQLiteDataAdapter cmd = new SQLiteDataAdapter("SELECT p.Ad,p.Soyad,p.Foto,f.PersonelId,f.KriterId,f.Ucret,f.OdemeTarihi,f.OdendiMi FROM Personel p INNER JOIN PersonelFinans f on p.Id=f.PersonelId WHERE f.Id=@finansId", cn);
-            cmd.SelectCommand.Parameters.AddWithValue("@finansId", finansId);
+            SQLiteConnection cn = fonk.Baglanti();
+            SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT p.Ad,p.Soyad,p.Foto,f.PersonelId,f.KriterId,f.Ucret,f.OdemeTarihi,f.OdendiMi FROM Personel p INNER JOIN PersonelFinans f on p.Id=f.PersonelId WHERE f.Id=@finansId", cn);
+            da.SelectCommand.Parameters.AddWithValue("@finansId", finansId);
 
-            cmd.Fill(ds);
+            da.Fill(ds);
 
             cn.Dispose();
 
@@ -243,7 +243,7 @@ namespace TORVOTOR
             DataRow dr = ds.Tables[0].Rows[0];
             ds.Dispose();
 
-            cmd.Dispose();
+            da.Dispose();
 
             return dr;
         }
@@ -414,22 +414,22 @@ namespace TORVOTOR
 
         public static DataTable IzinBilgileri()
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
             // As with payments, the KriterTipleri join hides entries whose criterion has no type
             // row, while the by-criterion queries do not apply that filter.
-            return fond.GetDataTable("SELECT i.Id,p.TCNo AS [Identity No],p.Ad AS Name,p.Soyad AS Surname,k.Kriter AS Criteria,i.BaslangicTarihi AS [Start Date],i.BitisTarihi AS [End Date],i.KayitTarihi AS [Created At],i.GuncellenmeTarihi AS [Updated At] FROM Personel p INNER JOIN PersonelIzin i on p.Id=i.PersonelId INNER JOIN Kriterler k on i.KriterId=k.Id INNER JOIN KriterTipleri t on k.KriterTipId=t.Id");
+            return fonk.GetDataTable("SELECT i.Id,p.TCNo AS [Identity No],p.Ad AS Name,p.Soyad AS Surname,k.Kriter AS Criteria,i.BaslangicTarihi AS [Start Date],i.BitisTarihi AS [End Date],i.KayitTarihi AS [Created At],i.GuncellenmeTarihi AS [Updated At] FROM Personel p INNER JOIN PersonelIzin i on p.Id=i.PersonelId INNER JOIN Kriterler k on i.KriterId=k.Id INNER JOIN KriterTipleri t on k.KriterTipId=t.Id");
         }
 
         public static DataRow IzinBilgileriIdIle(string personelIzinId)
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
 
             DataSet ds = new DataSet();
-            SQLiteConnection cn = fond.Baglanti();
-            SQLiteDataAdapter cmd = new SQLiteDataAdapter("SELECT p.Ad,p.Soyad,p.Foto,i.KriterId,i.PersonelId,i.BaslangicTarihi,i.BitisTarihi,i.UcretliMi FROM Personel p INNER JOIN PersonelIzin i on p.Id=i.PersonelId INNER JOIN Kriterler k on i.KriterId=k.Id WHERE i.Id=@personelIzinId", cn);
-            cmd.SelectCommand.Parameters.AddWithValue("@personelIzinId", personelIzinId);
+            SQLiteConnection cn = fonk.Baglanti();
+            SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT p.Ad,p.Soyad,p.Foto,i.KriterId,i.PersonelId,i.BaslangicTarihi,i.BitisTarihi,i.UcretliMi FROM Personel p INNER JOIN PersonelIzin i on p.Id=i.PersonelId INNER JOIN Kriterler k on i.KriterId=k.Id WHERE i.Id=@personelIzinId", cn);
+            da.SelectCommand.Parameters.AddWithValue("@personelIzinId", personelIzinId);
 
-            cmd.Fill(ds);
+            da.Fill(ds);
 
             cn.Dispose();
 
@@ -438,7 +438,7 @@ namespace TORVOTOR
             DataRow dr = ds.Tables[0].Rows[0];
             ds.Dispose();
 
-            cmd.Dispose();
+            da.Dispose();
 
             return dr;
         }
@@ -582,18 +582,18 @@ namespace TORVOTOR
         /// </summary>
         private static DataTable ParametreliTabloGetir(string sorgu, params SQLiteParameter[] parametreler)
         {
-            Fonksiyonlar fond = new Fonksiyonlar();
+            Fonksiyonlar fonk = new Fonksiyonlar();
 
             DataTable dt = new DataTable();
-            SQLiteConnection cn = fond.Baglanti();
-            SQLiteDataAdapter cmd = new SQLiteDataAdapter(sorgu, cn);
-            cmd.SelectCommand.Parameters.AddRange(parametreler);
+            SQLiteConnection cn = fonk.Baglanti();
+            SQLiteDataAdapter da = new SQLiteDataAdapter(sorgu, cn);
+            da.SelectCommand.Parameters.AddRange(parametreler);
 
             // Fill opens and closes the connection. A query that matches nothing yields an empty
             // table with its columns, not null.
-            cmd.Fill(dt);
+            da.Fill(dt);
 
-            cmd.Dispose();
+            da.Dispose();
             cn.Dispose();
 
             return dt;
