@@ -47,12 +47,12 @@ namespace TORVOTOR
         /// </summary>
         private void DovizBilgileriniGetir()
         {
-            string varsDovizSemboller = Ayar.SeciliDovizTuru();
+            string dovizTuru = Ayar.SeciliDovizTuru();
             // Any failure while fetching or binding closes the form. A WebException is also
             // recorded as a lost connection.
             try
             {               
-                Currency doviz = new Currency(varsDovizSemboller);
+                Currency doviz = new Currency(dovizTuru);
                 dtDoviz.DataSource = doviz.dt;
                 dtDoviz.ClearSelection();
             }

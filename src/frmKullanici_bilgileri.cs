@@ -13,7 +13,7 @@ namespace TORVOTOR
         /// changes validation and the save call.
         /// </summary>
         string KullaniciId = null;
-        string tsfAdi = null;
+        string resimYolu = null;
         byte[] byFotograf = null;
         Fonksiyonlar fonksiyonlar = new Fonksiyonlar();
         List<Item> roller = new List<Item>();
@@ -144,7 +144,7 @@ namespace TORVOTOR
             {
                 // Load reads the picture now, so PB.Image below is the chosen one.
                 PB.Load(file.FileName);
-                tsfAdi = file.FileName;
+                resimYolu = file.FileName;
 
                 if (PB.Image != null)
                     byFotograf = fonksiyonlar.ImageToByte(PB.Image);

@@ -142,19 +142,19 @@ namespace TORVOTOR
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            DialogResult dr = MessageBox.Show("Do you want to delete " + dtMusteriFinans.SelectedRows.Count + " informatioans?", "Warning", MessageBoxButtons.YesNo);
-            if (dr == System.Windows.Forms.DialogResult.Yes)
+            DialogResult mesaj = MessageBox.Show("Do you want to delete " + dtMusteriFinans.SelectedRows.Count + " informatioans?", "Warning", MessageBoxButtons.YesNo);
+            if (mesaj == System.Windows.Forms.DialogResult.Yes)
             {
                 // Counts failed deletes; a failure does not stop the remaining rows, and the
                 // summary shows only when none failed.
                 int err = 0;
-                foreach (DataGridViewRow dg in dtMusteriFinans.SelectedRows)
+                foreach (DataGridViewRow row in dtMusteriFinans.SelectedRows)
                 {
-                    bool silindimi = Musteri.FinansBilgileriSil(dg.Cells["Id"].Value.ToString());
+                    bool silindimi = Musteri.FinansBilgileriSil(row.Cells["Id"].Value.ToString());
                     if (!silindimi)
                     {
                         // Needs a grid column named exactly "Company Name".
-                        MessageBox.Show("An unexpected error has occurred while deleting financial information of " + dg.Cells["Company Name"].Value);
+                        MessageBox.Show("An unexpected error has occurred while deleting financial information of " + row.Cells["Company Name"].Value);
                         err++;
                     }
                 }

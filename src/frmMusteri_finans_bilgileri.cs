@@ -91,10 +91,10 @@ namespace TORVOTOR
             cmbMusteriler.DataSource = null;
             Musteriler.Add(new Item { Id = "0", Deger = "Select..." });
 
-            DataTable dtKriterler = Musteri.TumMusterilerinFirmaAdlari();
+            DataTable dtMusteriler = Musteri.TumMusterilerinFirmaAdlari();
 
-            foreach (DataRow drKriter in dtKriterler.Rows)
-                Musteriler.Add(new Item { Id = drKriter["Id"].ToString(), Deger = drKriter["FirmaAdi"].ToString() });
+            foreach (DataRow drMusteri in dtMusteriler.Rows)
+                Musteriler.Add(new Item { Id = drMusteri["Id"].ToString(), Deger = drMusteri["FirmaAdi"].ToString() });
 
             cmbMusteriler.DisplayMember = "Deger";
             cmbMusteriler.ValueMember = "Id";
@@ -185,13 +185,13 @@ namespace TORVOTOR
                 {
                     // Stored as "0"/"1", the same form BilgileriGetir compares against when
                     // loading.
-                    string iOdendiMi = "0";
+                    string odendiMi = "0";
                     if (cbOdendiMi.Checked)
-                        iOdendiMi = "1";
+                        odendiMi = "1";
                     if (FinansId == null)
                     {
-                        bool iEkle = Musteri.FinansBilgileriEkle(cmbMusteriler.SelectedValue.ToString(), cmbOdemeSecimi.SelectedValue.ToString(), txtTutar.Text, dtpOdemeTarihi.Value, iOdendiMi);
-                        if (iEkle)
+                        bool sonuc = Musteri.FinansBilgileriEkle(cmbMusteriler.SelectedValue.ToString(), cmbOdemeSecimi.SelectedValue.ToString(), txtTutar.Text, dtpOdemeTarihi.Value, odendiMi);
+                        if (sonuc)
                         {
                             MessageBox.Show("Financial informations added successfully.");
                             Close();
@@ -201,8 +201,8 @@ namespace TORVOTOR
                     }
                     else
                     {
-                        bool iEkle = Musteri.FinansBilgileriGuncelle(FinansId, cmbOdemeSecimi.SelectedValue.ToString(), txtTutar.Text, dtpOdemeTarihi.Value, iOdendiMi);
-                        if (iEkle)
+                        bool sonuc = Musteri.FinansBilgileriGuncelle(FinansId, cmbOdemeSecimi.SelectedValue.ToString(), txtTutar.Text, dtpOdemeTarihi.Value, odendiMi);
+                        if (sonuc)
                         {
                             MessageBox.Show("Financial informations updated successfully.");
                             Close();

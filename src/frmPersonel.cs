@@ -66,8 +66,8 @@ namespace TORVOTOR
 
         private void btnSil_Click(object sender, EventArgs e)
         {
-            DialogResult sonuc2 = MessageBox.Show("Do you want to delete " + dtPersoneller.SelectedRows.Count + " employees and their informatioans?", "Warning", MessageBoxButtons.YesNo);
-            if (sonuc2 == DialogResult.Yes)
+            DialogResult mesaj = MessageBox.Show("Do you want to delete " + dtPersoneller.SelectedRows.Count + " employees and their informatioans?", "Warning", MessageBoxButtons.YesNo);
+            if (mesaj == DialogResult.Yes)
             {
                 int silinmeyenSayac = 0;
                 foreach (DataGridViewRow row in dtPersoneller.SelectedRows)

@@ -150,10 +150,10 @@ namespace TORVOTOR
         }
         private void btnSil_Click(object sender, EventArgs e)
         {
-            DialogResult deger = MessageBox.Show("Do you want to delete " + dtPersonelIzin.SelectedRows.Count + " informatioans?", "Warning", MessageBoxButtons.YesNo);
-            if (deger == DialogResult.Yes)
+            DialogResult mesaj = MessageBox.Show("Do you want to delete " + dtPersonelIzin.SelectedRows.Count + " informatioans?", "Warning", MessageBoxButtons.YesNo);
+            if (mesaj == DialogResult.Yes)
             {
-                int kontrol = 0;
+                int hata = 0;
                 // The grid is rebound only after the loop, so the selected rows stay valid while
                 // their entries are deleted.
                 foreach (DataGridViewRow r in dtPersonelIzin.SelectedRows)
@@ -164,10 +164,10 @@ namespace TORVOTOR
                     if (sonuc == false)
                     {
                         MessageBox.Show("An unexpected error has occurred while deleting day off information of " + r.Cells["Name"].Value + " " + r.Cells["Surname"].Value);
-                        kontrol++;
+                        hata++;
                     };
                 };
-                if (kontrol == 0)
+                if (hata == 0)
                     MessageBox.Show("All selected employee day off informations has been deleted.");
                 BilgileriGetir(Personel.IzinBilgileri());
                 cmbKriterler.SelectedIndex = cmbPersoneller.SelectedIndex = 0;
