@@ -97,9 +97,8 @@ namespace TORVOTOR
 
 				public static DataTable XmldenCek()
 				{
-						DataTable dt = new DataTable();
 						Fonksiyonlar f = new Fonksiyonlar();
-						dt = f.XMLOku("http://xml.altinkaynak.com.tr/altin.xml", 0);
+						DataTable dt = f.XMLOku("http://xml.altinkaynak.com.tr/altin.xml", 0);
 						dt.Rows[0].Delete();
 
 						foreach (DataRow dr in dt.Rows)

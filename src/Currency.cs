@@ -26,14 +26,10 @@ namespace TORVOTOR
 	public void TabloDoldur()
 	{
 		dt = new DataTable();
-		DataColumn dc1 = new DataColumn("Name");
-		dt.Columns.Add(dc1);
-		DataColumn dc2 = new DataColumn("Price");
-		dt.Columns.Add(dc2);
-		DataColumn dc3 = new DataColumn("Min");
-		dt.Columns.Add(dc3);
-		DataColumn dc4 = new DataColumn("Max");
-		dt.Columns.Add(dc4);	
+		dt.Columns.Add("Name");
+		dt.Columns.Add("Price");
+		dt.Columns.Add("Min");
+		dt.Columns.Add("Max");
 			
 		
 		string name, price, min;
@@ -41,9 +37,7 @@ namespace TORVOTOR
 		string veri;
 		using (WebClient client = new WebClient())
 		{
-			string s = client.DownloadString(link);
-			veri = s;
-			veri = veri.Replace("\r\n", ";");
+			veri = client.DownloadString(link).Replace("\r\n", ";");
 		}
 
 		for (int i = 0; i < birimler.Length; i++)

@@ -103,9 +103,8 @@ namespace TORVOTOR
 
 				public static DataTable XmldenCek()
 				{
-						DataTable dt = new DataTable();
 						Fonksiyonlar f = new Fonksiyonlar();
-						dt = f.XMLOku("http://xml.altinkaynak.com.tr/doviz.xml", 0);
+						DataTable dt = f.XMLOku("http://xml.altinkaynak.com.tr/doviz.xml", 0);
 						dt.Rows[0].Delete();
 
 						return dt;

@@ -120,8 +120,7 @@ namespace TORVOTOR
         {
             DataSet ds = new DataSet();
             ds.ReadXml(adres);
-            DataTable dt = new DataTable();
-            dt = ds.Tables[tabloIndex];
+            DataTable dt = ds.Tables[tabloIndex];
             ds.Dispose();
             return dt;
         }
@@ -238,12 +237,11 @@ namespace TORVOTOR
         public DataTable GetDataTable(string sorgu)
         {
             DataSet dset = new DataSet();
-            DataTable dtable = new DataTable();
             SQLiteConnection baglanti = Baglanti();
             SQLiteDataAdapter dadap = new SQLiteDataAdapter(sorgu, baglanti);
             // The adapter opens the closed connection for the fill and closes it again.
             dadap.Fill(dset);
-            dtable = dset.Tables[0];
+            DataTable dtable = dset.Tables[0];
             dset.Dispose();
             dadap.Dispose();
             if (baglanti.State == ConnectionState.Open)

@@ -37,14 +37,10 @@ namespace TORVOTOR
         public void TabloDoldur()
         {
             dt = new DataTable();
-            DataColumn dc = new DataColumn("Name");
-            dt.Columns.Add(dc);
-            dc = new DataColumn("Open");
-            dt.Columns.Add(dc);
-            dc = new DataColumn("Ask");
-            dt.Columns.Add(dc);
-            dc = new DataColumn("Bid");
-            dt.Columns.Add(dc);
+            dt.Columns.Add("Name");
+            dt.Columns.Add("Open");
+            dt.Columns.Add("Ask");
+            dt.Columns.Add("Bid");
 
             string name;
             string open;

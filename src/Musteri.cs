@@ -51,7 +51,7 @@ namespace TORVOTOR
 
             // A null logo means "keep the stored logo", not "clear it". This branch leaves the
             // Logo column out of the statement, so no existing image can be wiped by passing null.
-            if (!(logo == null))
+            if (logo != null)
             {
                 cmd1.CommandText = "UPDATE Musteri SET VergiNo=@vergiNo,FirmaAdi=@firmaAdi,Yonetici=@yonetici,Fax=@fax,Tel1=@tel1,Tel2=@tel2,Email=@email,Adres=@adres,GuncellenmeTarihi=@guncellenmeTarihi,Logo=@logo WHERE Id=@id";
                 cmd1.Parameters.AddWithValue("@logo", logo);
@@ -161,21 +161,13 @@ namespace TORVOTOR
         }
         public static bool FinansKriteriEkle(string kriterAdi)
         {
-            bool result = false;
-
-            result = TORVOTOR.Class.Kriter.Ekle(kriterAdi,"3");
-
-            return result;
+            return TORVOTOR.Class.Kriter.Ekle(kriterAdi,"3");
         }
         public static bool FinansKriteriSil(string id)
         {
-            bool result = false;
-
             // Payments that still point to a removed criterion drop out of every listing below,
             // since they all inner-join Kriterler.
-            result = TORVOTOR.Class.Kriter.Sil(id);
-
-            return result;
+            return TORVOTOR.Class.Kriter.Sil(id);
         }
 
         public static DataTable FinansBilgileri()

@@ -88,7 +88,7 @@ namespace TORVOTOR
             try
             {
                 cn.Open();
-                if (!(komut.ExecuteNonQuery() <= 0))
+                if (komut.ExecuteNonQuery() > 0)
                     sonuc = true;
             }
             finally
@@ -122,7 +122,7 @@ namespace TORVOTOR
                 cn.Open();
                 // When no personnel row matches the id, payment and leave entries are left untouched
                 // and the method returns false.
-                if (!(komut.ExecuteNonQuery() <= 0))
+                if (komut.ExecuteNonQuery() > 0)
                 {
                     sonuc = true;
 
@@ -132,11 +132,9 @@ namespace TORVOTOR
                     // Each child delete opens its own connection and runs after the personnel row
                     // is already gone. A false result here leaves that row deleted and only makes
                     // the method return false.
-                    bool temp = FinansBilgileriSilPersonelIdIle(personelId);
-                    if (!temp && finans != 0)
+                    if (!FinansBilgileriSilPersonelIdIle(personelId) && finans != 0)
                         sonuc = false;
-                    temp = IzinBilgileriSilPersonelIdIle(personelId);
-                    if (!temp && izin != 0)
+                    if (!IzinBilgileriSilPersonelIdIle(personelId) && izin != 0)
                         sonuc = false;
                 }
             }
@@ -196,11 +194,7 @@ namespace TORVOTOR
 
         public static bool FinansKriteriEkle(string kriterAdi)
         {
-            bool sonuc = false;
-
-            sonuc = Class.Kriter.Ekle(kriterAdi, "1");
-
-            return sonuc;
+            return Class.Kriter.Ekle(kriterAdi, "1");
         }
 
         /// <summary>
@@ -209,11 +203,7 @@ namespace TORVOTOR
         /// </summary>
         public static bool FinansKriteriSil(string id)
         {
-            bool sonuc = false;
-
-            sonuc = Class.Kriter.Sil(id);
-
-            return sonuc;
+            return Class.Kriter.Sil(id);
         }
 
         public static DataTable FinansBilgileri()
@@ -393,11 +383,7 @@ namespace TORVOTOR
 
         public static bool IzinKriteriEkle(string kriterAdi)
         {
-            bool sonuc = false;
-
-            sonuc = Class.Kriter.Ekle(kriterAdi, "2");
-
-            return sonuc;
+            return Class.Kriter.Ekle(kriterAdi, "2");
         }
 
         /// <summary>
@@ -405,11 +391,7 @@ namespace TORVOTOR
         /// </summary>
         public static bool IzinKriteriSil(string id)
         {
-            bool sonuc = false;
-
-            sonuc = Class.Kriter.Sil(id);
-
-            return sonuc;
+            return Class.Kriter.Sil(id);
         }
 
         public static DataTable IzinBilgileri()

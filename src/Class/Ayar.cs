@@ -186,8 +186,7 @@ namespace TORVOTOR.Class
 				{
 						Fonksiyonlar f = new Fonksiyonlar();
 						DataSet dset = new DataSet();
-						SQLiteConnection baglanti;
-						baglanti = f.Baglanti();
+						SQLiteConnection baglanti = f.Baglanti();
 						SQLiteDataAdapter da = new SQLiteDataAdapter("SELECT * FROM KullaniciFirmaBilgileri", baglanti);
 						da.Fill(dset);
 						baglanti.Dispose();
@@ -232,12 +231,7 @@ namespace TORVOTOR.Class
 
 				public static bool SeciliDovizTurunuGüncelle(string dovizTuru)
 				{
-						bool sonuc = true;
-
-						bool update = AyarlariGuncelle(29, dovizTuru);
-						if (!update) sonuc = false;
-
-						return sonuc;
+						return AyarlariGuncelle(29, dovizTuru);
 				}
 		}
 }

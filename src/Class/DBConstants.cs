@@ -365,7 +365,7 @@ namespace TORVOTOR.Class
                                 using (var reader = command.ExecuteReader())
                                     if (reader.HasRows)
                                         while (reader.Read())
-                                            kurulduMu = (reader.GetInt32(0) > 0) ?true:false;                      
+                                            kurulduMu = reader.GetInt32(0) > 0;                      
                             }
                             catch (Exception e)
                             {
