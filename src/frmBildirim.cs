@@ -107,7 +107,6 @@ namespace TORVOTOR
             }
             MessageBox.Show("Your notification settings updated successfully.");
 
-            frmAna_form frm = new frmAna_form();
             this.Close();
         }
 

@@ -54,7 +54,7 @@ namespace TORVOTOR
             byFotograf = drBilgiler["Fotograf"] as byte[];
 
             if (byFotograf != null && byFotograf.Length > 0)
-                pbResim.Image = fonksiyonlar.byteArrayConverter((byte[])drBilgiler["Fotograf"]);
+                pbResim.Image = fonksiyonlar.byteArrayConverter(byFotograf);
 
         }
         /// <summary>

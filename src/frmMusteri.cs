@@ -39,11 +39,10 @@ namespace TORVOTOR
         }
         private void dtMusteriler_SelectionChanged(object sender, EventArgs e)
         {
-            bool durum;
             if (dtMusteriler.SelectedRows.Count > 0)
-                btnGuncelle.Enabled = btnSil.Enabled = durum = true;
+                btnGuncelle.Enabled = btnSil.Enabled = true;
             else
-                btnGuncelle.Enabled = btnSil.Enabled = durum = false;
+                btnGuncelle.Enabled = btnSil.Enabled = false;
         }
         private void btnAnaSayfa_Click(object sender, EventArgs e)
         {

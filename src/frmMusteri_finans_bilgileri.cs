@@ -150,7 +150,7 @@ namespace TORVOTOR
             // Only in add mode: in update mode, setting SelectedValue from the stored MusteriId
             // must not reload the label from the customer row. Placeholder "0" and null are
             // skipped.
-            if (FinansId == null && (cmbMusteriler.SelectedValue != null) && (!(cmbMusteriler.SelectedValue.ToString() == "0")))
+            if (FinansId == null && cmbMusteriler.SelectedValue != null && cmbMusteriler.SelectedValue.ToString() != "0")
                 BilgileriGetir(cmbMusteriler.SelectedValue.ToString());
         }
 

@@ -53,7 +53,7 @@ namespace TORVOTOR
                     Id = row["Id"].ToString(),
                     Deger = row["Kriter"].ToString()
                 });
-            };
+            }
             cmbKriterler.DisplayMember = "Deger";
             cmbKriterler.ValueMember = "Id";
             cmbKriterler.DataSource = kriterler;
@@ -78,7 +78,7 @@ namespace TORVOTOR
                     Id = row["Id"].ToString(),
                     Deger = row["Ad"].ToString() + " " + row["Soyad"].ToString()
                 });
-            };
+            }
             cmbPersoneller.DisplayMember = "Deger";
             cmbPersoneller.ValueMember = "Id";
             cmbPersoneller.DataSource = personeller;
@@ -98,7 +98,7 @@ namespace TORVOTOR
                     BilgileriGetir(Personel.IzinBilgileriKritereGore(cmbKriterler.SelectedValue.ToString()));
                 else
                     BilgileriGetir(Personel.IzinBilgileriKriterVePersonelIdIle(cmbPersoneller.SelectedValue.ToString(),cmbKriterler.SelectedValue.ToString()));
-            };
+            }
             dtPersonelIzin.ClearSelection();
         }
         private void cmbKriterler_SelectedIndexChanged(object sender, EventArgs e)
@@ -165,14 +165,14 @@ namespace TORVOTOR
                     {
                         MessageBox.Show("An unexpected error has occurred while deleting day off information of " + r.Cells["Name"].Value + " " + r.Cells["Surname"].Value);
                         hata++;
-                    };
-                };
+                    }
+                }
                 if (hata == 0)
                     MessageBox.Show("All selected employee day off informations has been deleted.");
                 BilgileriGetir(Personel.IzinBilgileri());
                 cmbKriterler.SelectedIndex = cmbPersoneller.SelectedIndex = 0;
                 dtPersonelIzin.ClearSelection();
-            };
+            }
         }
         private void btnExcel_Click(object sender, EventArgs e)
         {

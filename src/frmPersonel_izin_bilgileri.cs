@@ -73,7 +73,7 @@ namespace TORVOTOR
             lblPersonel.Text = dr["Ad"] + " " + dr["Soyad"];
             // A DBNull photo gives an empty string, so the length check skips the byte[] cast that
             // would throw on it, and the default image is shown.
-            if (dr["Foto"] != null && dr["Foto"].ToString().Length > 0) pbFoto.Image = fonksiyonlar.byteArrayConverter(((byte[])dr["Foto"]));
+            if (dr["Foto"] != null && dr["Foto"].ToString().Length > 0) pbFoto.Image = fonksiyonlar.byteArrayConverter((byte[])dr["Foto"]);
             else pbFoto.Image = Properties.Resources.user1;
         }
 
