@@ -78,7 +78,7 @@ namespace TORVOTOR.Class
         }
 
         /// <summary>
-        /// Returns every column, including Id, which the export helpers remove from a grid.
+        /// Returns every column, including Id, which the export helpers leave out.
         /// </summary>
         public static DataTable Kdvler()
         {
