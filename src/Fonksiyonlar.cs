@@ -43,9 +43,9 @@ namespace TORVOTOR
             using (var bildstream = new FileStream(resimYolu, FileMode.Open, FileAccess.Read))
             {
                 var binreader = new BinaryReader(bildstream);
-                Byte[] a = binreader.ReadBytes((int)bildstream.Length);
+                Byte[] bytes = binreader.ReadBytes((int)bildstream.Length);
                 binreader.Close();
-                return a;
+                return bytes;
             }
         }
 
